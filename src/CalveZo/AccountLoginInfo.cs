@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
+using Dalrilin.Protocol;
 namespace CalveZo
 {
 

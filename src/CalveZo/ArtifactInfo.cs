@@ -155,7 +155,7 @@ namespace CalveZo
 		/// <summary>
 		/// 数据从第1个开始
 		/// 
-		/// <seealso cref="dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_1_ID"/>
+		/// <seealso cref="dorraVan.ArtifactProperty.Attribute.Special_Slot_1"/>
 		/// </summary>
 		[Thrift.Protocol.TDataMemberAttribute(11)]
 		public int special_slot1
@@ -918,30 +918,30 @@ namespace CalveZo
 		{
 			// Attributes outside the special range are ignored silently, with no error and no
 			// change.
-			if (a < dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_1_ID
-			|| a > dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_9_ID )
+			if (a < dorraVan.ArtifactProperty.Attribute.Special_Slot_1
+			|| a > dorraVan.ArtifactProperty.Attribute.Special_Slot_9 )
 			{
 				return;
 			}
 			
-			// Maps the attribute onto slot numbers 1 to 9, assuming ARTIFACT_SPECIAL_1_ID through
-			// ARTIFACT_SPECIAL_9_ID are consecutive. For example, if ARTIFACT_SPECIAL_1_ID were
+			// Maps the attribute onto slot numbers 1 to 9, assuming Special_Slot_1 through
+			// Special_Slot_9 are consecutive. For example, if Special_Slot_1 were
 			// 100, then 104 becomes 104 - 99 = 5.
-			SetSpecialSlot( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_1_ID - 1), special_id );
+			SetSpecialSlot( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.Special_Slot_1 - 1), special_id );
 		}
 		
 		public int GetSpecialSlot( dorraVan.ArtifactProperty.Attribute a )
 		{
 			// There is no range check here. An attribute outside the special range maps to a slot
 			// number outside 1 to 9, and the int overload then returns 0.
-			return GetSpecialSlot( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_1_ID - 1) );
+			return GetSpecialSlot( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.Special_Slot_1 - 1) );
 		}
 		
 		public dorraVan.ArtifactSpecialSlot GetSpecialSlotInfo( dorraVan.ArtifactProperty.Attribute a )
 		{
 			// An attribute outside the special range falls through to the int overload's default
 			// and returns kNoneSpecialSlot.
-			return GetSpecialSlotInfo( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_1_ID - 1) );
+			return GetSpecialSlotInfo( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.Special_Slot_1 - 1) );
 		}
 		/// <summary>
 		/// This sets the pending slot paired with the current slot of the same number. Numbers
@@ -1043,29 +1043,29 @@ namespace CalveZo
 		{
 			// Attributes outside the special range are ignored, leaving the pending slots
 			// unchanged.
-			if (a < dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_1_ID
-			|| a > dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_9_ID )
+			if (a < dorraVan.ArtifactProperty.Attribute.Special_Slot_1
+			|| a > dorraVan.ArtifactProperty.Attribute.Special_Slot_9 )
 			{
 				return;
 			}
 			
 			// This uses the same consecutive mapping as SetSpecialSlot, but writes the pending
 			// slot instead of the current one.
-			SetNextSpecialSlot( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_1_ID - 1), special_id );
+			SetNextSpecialSlot( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.Special_Slot_1 - 1), special_id );
 		}
 		
 		public int GetNextSpecialSlot( dorraVan.ArtifactProperty.Attribute a )
 		{
 			// There is no range check here. Out-of-range attributes reach the int overload and
 			// return 0.
-			return GetNextSpecialSlot( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_1_ID - 1) );
+			return GetNextSpecialSlot( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.Special_Slot_1 - 1) );
 		}
 		
 		public dorraVan.ArtifactSpecialSlot GetNextSpecialSlotInfo( dorraVan.ArtifactProperty.Attribute a )
 		{
 			// An attribute outside the special range returns kNoneSpecialSlot through the int
 			// overload's default.
-			return GetNextSpecialSlotInfo( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.ARTIFACT_SPECIAL_1_ID - 1) );
+			return GetNextSpecialSlotInfo( (int)a - ((int)dorraVan.ArtifactProperty.Attribute.Special_Slot_1 - 1) );
 		}
 		
 		public int next_level

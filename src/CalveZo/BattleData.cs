@@ -732,7 +732,7 @@ public class ChaseInfo
         temphit = dollChaseId.cause;
         usedskill.Add(dollChaseId.skillId);
         // if hit (), Chase ended
-        if (dollChaseId.cause == dorraVan.BeHitState.none)
+        if (dollChaseId.cause == dorraVan.BeHitState.BeHit_Null)
           Endturn = true;
       }
     } while (!Endturn);

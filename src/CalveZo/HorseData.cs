@@ -219,7 +219,7 @@ namespace CalveZo
                 // retried on every access.
                 if (combine_cost_info_ == null)
                 {
-                    combine_cost_info_ = CalveZo.dorraVan.RootData.GetCostInfo(horse.combine);
+                    combine_cost_info_ = dorraVan.RootData.GetCostInfo(horse.combine);
                 }
                 return combine_cost_info_;
             }
@@ -235,7 +235,7 @@ namespace CalveZo
                 if (horse.skill == 0) { return null; }
                 if (_skill_info == null)
                 {
-                    _skill_info = CalveZo.dorraVan.RootData.GetSkillInfo(horse.skill);
+                    _skill_info = dorraVan.RootData.GetSkillInfo(horse.skill);
                 }
                 return _skill_info;
             }

@@ -117,7 +117,7 @@ namespace CalveZo
                     {
                         return info_;
                     }
-                    info_ = CalveZo.dorraVan.RootData.GetHorseInfo(_horseid);
+                    info_ = dorraVan.RootData.GetHorseInfo(_horseid);
                     return info_;
                 }
                 return null;

@@ -20,7 +20,7 @@ namespace CalveZo
             get{
                 if (_MaxCount == 0)
                 {
-                    _MaxCount = CalveZo.dorraVan.RootData.GetCommonParameter("HorseMaxCount", 999);
+                    _MaxCount = dorraVan.RootData.GetCommonParameter("HorseMaxCount", 999);
                 }
                 return _MaxCount;
             }

@@ -6,6 +6,7 @@ namespace CalveZo
   using Thrift.Collections;
   using Thrift.Protocol;
   using Thrift.Transport;
+  using Dalrilin.Protocol;
 
   public class MonsterInfo : TBase
   {

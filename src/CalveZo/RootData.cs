@@ -511,24 +511,23 @@ namespace dorraVan
   public class TalentFloor : TBase
   {
 
+    [TDataMember( 1 )]
     public int floor {
       get;
       set;
     }
 
+    [TDataMember( 2 )]
     public List<int> talents {
       get;
       set;
     }
 
+    [TDataMember( 3 )]
     public int unlock_points {
       get;
       set;
     }
-    /// <summary>
-    /// No field ids are mapped, so every field is skipped and floor, talents and unlock_points stay
-    /// at their defaults after a read; Write emits only the stop marker.
-    /// </summary>
     public override void Read (TProtocol iprot)
     {
       TField field;
@@ -541,6 +540,37 @@ namespace dorraVan
         }
         switch (field.ID)
         {
+          case 1:
+            if (field.Type == TType.I32) {
+              floor = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot,field.Type);
+            }
+            break;
+          case 2:
+            if (field.Type == TType.List) {
+              {
+                talents = new List<int>();
+                TList _list0 = iprot.ReadListBegin();
+                for( int _i1 = 0; _i1 < _list0.Count; ++_i1)
+                {
+                  int _elem2;
+                  _elem2 = iprot.ReadI32();
+                  talents.Add(_elem2);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot,field.Type);
+            }
+            break;
+          case 3:
+            if (field.Type == TType.I32) {
+              unlock_points = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot,field.Type);
+            }
+            break;
           default: 
             TProtocolUtil.Skip(iprot,field.Type);
             break;
@@ -553,6 +583,34 @@ namespace dorraVan
     public override void Write(TProtocol oprot) {
       TStruct struc = new TStruct("TalentFloor");
       oprot.WriteStructBegin(struc);
+      TField field = new TField();
+      field.Name = "floor";
+      field.Type = TType.I32;
+      field.ID = 1;
+      oprot.WriteFieldBegin(field);
+      oprot.WriteI32(floor);
+      oprot.WriteFieldEnd();
+      if (talents != null) {
+        field.Name = "talents";
+        field.Type = TType.List;
+        field.ID = 2;
+        oprot.WriteFieldBegin(field);
+        {
+          oprot.WriteListBegin(new TList(TType.I32, talents.Count));
+          foreach (int _iter3 in talents)
+          {
+            oprot.WriteI32(_iter3);
+          }
+          oprot.WriteListEnd();
+        }
+        oprot.WriteFieldEnd();
+      }
+      field.Name = "unlock_points";
+      field.Type = TType.I32;
+      field.ID = 3;
+      oprot.WriteFieldBegin(field);
+      oprot.WriteI32(unlock_points);
+      oprot.WriteFieldEnd();
       oprot.WriteFieldStop();
       oprot.WriteStructEnd();
     }

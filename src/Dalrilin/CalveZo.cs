@@ -1,3 +1,4 @@
+using CalveZo;
 namespace Dalrilin
 {
   namespace Protocol

@@ -216,9 +216,47 @@ namespace DalrilinServer
     /// <returns></returns>
     public static string GetString(short code)
     {
-      // Returns the same text for every code, including Success (0) and any code not listed here,
-      // so the result cannot tell one code from another.
-      return "unkown error!";
+      switch (code)
+      {
+        case Success: return "成功，无错误";
+        case Server_CommError: return "服务器错误";
+        case Server_NeedLogin: return "服务器错误，需要重新登录";
+        case Server_Timeout: return "操作超时";
+        case Server_IllegalRequest: return "客户端请求非法";
+        case Server_IllegalParameter: return "客户端请求参数非法，一般是表情包非法";
+        case Server_UnKnownCmd: return "未知命令";
+        case Server_Exception: return "服务器运行异常";
+        case Server_VersionError: return "版本不一致";
+        case Acount_LoginError: return "用户登录失败";
+        case Account_OrderInvalid: return "用户创建订单失败";
+        case Account_OrderIdInvalid: return "用户订单号invalid";
+        case Account_OrderTimeOut: return "订单已超时";
+        case Account_OrderCreateError: return "订单创建失败";
+        case Account_ReceiptInvalid: return "单据无效";
+        case Account_OrderCancel: return "订单取消，不处理";
+        case Account_OrderTencentCannotAfford: return "腾讯侧提示用户没钱";
+        case GameLogin_NotExistToken: return "登录不存在令牌";
+        case GameLogin_TokenDiff: return "登录令牌不一致";
+        case GameLogin_TokenTimeout: return "登录令牌过期";
+        case GameLogin_DuplicateData: return "重复的令牌数据，请退出重新登录";
+        case User_GetError: return "获取User信息错误";
+        case User_NotEnoughDiamond: return "没有足够的青莲石";
+        case User_NotEnoughCoin: return "没有足够的银币";
+        case User_NotEnoughStamina: return "没有足够的体力";
+        case User_NickNameRepeat: return "昵称重复";
+        case User_TreasureBoxNotOpen: return "宝箱尚未解除限制时间！";
+        case User_ActivityNotOpen: return "活动尚未开启哦！";
+        case User_NeedRentyCity: return "需要续租城市";
+        case User_BeApplyDelete: return "已申请删档";
+        case User_CdKey_Failed: return "CDKey 使用失败";
+        case Common_Empty: return "条目不存在";
+        case Common_Duplicate: return "重复操作！";
+        case Common_NotEnough: return "没有足够的物品";
+        case Common_NotExist: return "客户端请求的对象不存在";
+        case Common_Error: return "其他错误";
+        case Common_Link: return "建筑在领土中";
+        default: return "unkown error!";
+      }
     }
   }
 }

@@ -268,7 +268,7 @@ namespace dorraVan
 		{
 			PropValue prop = PropValue.zero;
 
-			if (type == PropertyBuffType.Nothing)
+			if (type == PropertyBuffType.None)
 			{
 				return prop;
 			}
@@ -1268,7 +1268,7 @@ namespace dorraVan
 				if (null != ancient)
 				{
 					List<AncientEnemyTeamData> teamList = null;
-					if (team.type == AncientEnemyTeam.Type.Enemy)
+					if (team.type == AncientEnemyTeam.Type.Normal)
 						teamList = ancient.enemylist;
 					else
 						teamList = ancient.bosslist;
@@ -2268,7 +2268,7 @@ namespace dorraVan
 		/// </summary>
 		/// <param name="id"></param>
 		/// <returns></returns>
-		public static CalveZo.EquipSmithingAddition GetEquipSmithingAddition(int id)
+		public static EquipSmithingAddition GetEquipSmithingAddition(int id)
 		{
 			EquipSmithingAddition addition;
 			root_info_.equipSmithingAddition.TryGetValue(id, out addition);
@@ -2330,7 +2330,7 @@ namespace dorraVan
 			return cost;
 		}
 
-		public static System.Collections.Generic.Dictionary<int, CalveZo.EquipStrengthCost> GetEquipStrengthCostData()
+		public static System.Collections.Generic.Dictionary<int, EquipStrengthCost> GetEquipStrengthCostData()
 		{
 			return equip_strength_cost_dict_;
 		}
@@ -2490,7 +2490,7 @@ namespace dorraVan
 		/// </summary>
 		/// <param name="id"></param>
 		/// <returns></returns>
-		public static CalveZo.AccessoryBasics GetAccessoryBasic(int id)
+		public static AccessoryBasics GetAccessoryBasic(int id)
 		{
 			AccessoryBasics basic = null;
 			root_info_.accessoryBasics.TryGetValue(id, out basic);
@@ -2598,7 +2598,7 @@ namespace dorraVan
 			return cost;
 		}
 
-		public static System.Collections.Generic.Dictionary<int, CalveZo.AccStrengthAddition> GetAccStrAdditions()
+		public static System.Collections.Generic.Dictionary<int, AccStrengthAddition> GetAccStrAdditions()
 		{
 			return root_info_.accStrengthAddition;
 		}
@@ -2674,7 +2674,7 @@ namespace dorraVan
 		/// </summary>
 		/// <param name="id"></param>
 		/// <returns></returns>
-		public static CalveZo.CostInfo GetCostInfo(int id)
+		public static CostInfo GetCostInfo(int id)
 		{
 			CostInfo cost;
 			root_info_.costs.TryGetValue(id, out cost);
@@ -3768,14 +3768,14 @@ namespace dorraVan
 			return info;
 		}
 
-		public static Dictionary<int, CalveZo.FormationGuide> GetFormationGuideDic()
+		public static Dictionary<int, FormationGuide> GetFormationGuideDic()
 		{
 			return root_info_.formationGuide;
 		}
 
-		public static CalveZo.FormationGuide GetFormationGuideInfo(int id)
+		public static FormationGuide GetFormationGuideInfo(int id)
 		{
-			CalveZo.FormationGuide info = null;
+			FormationGuide info = null;
 			root_info_.formationGuide.TryGetValue(id, out info);
 			return info;
 		}
@@ -4514,14 +4514,14 @@ namespace dorraVan
 			return value;
 		}
 
-		static public CalveZo.ArtifactExperience GetArtifactExperience(int cardid)
+		static public ArtifactExperience GetArtifactExperience(int cardid)
 		{
 			ArtifactExperience value;
 			RootData.root_info_.artifact_experience.TryGetValue(cardid, out value);
 			return value;
 		}
 
-		static public CalveZo.BuffInfo GetArtifactBuffInfo(int buffid)
+		static public BuffInfo GetArtifactBuffInfo(int buffid)
 		{
 			BuffInfo value;
 			RootData.root_info_.artifact_buffs.TryGetValue(buffid, out value);

@@ -3,6 +3,7 @@ namespace dorraVan
   using Thrift;
   using System.Collections.Generic;
   using Thrift.Protocol;
+  using persInfo;
 
   public partial class RootInfo : Thrift.Protocol.TBase {
     /// <summary>

@@ -4,8 +4,6 @@ using Thrift;
 using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
-using commonInfo;
-using leaderboardInfo;
 
 namespace dorraVan
 {

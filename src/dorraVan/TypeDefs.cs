@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Thrift.Protocol;
 using CalveZo;
+using Dalrilin.Protocol;
 
 namespace dorraVan
 {

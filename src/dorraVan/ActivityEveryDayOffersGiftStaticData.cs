@@ -1,0 +1,10 @@
+using System;
+
+namespace dorraVan
+{
+    public class ActivityEveryDayOffersGiftStaticData
+    {
+        public int costDiamond;
+        public int boxId;
+    }
+}

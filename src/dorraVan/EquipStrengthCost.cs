@@ -1,0 +1,102 @@
+using System;
+using Thrift.Protocol;
+
+namespace dorraVan {
+  /// <summary>
+  /// Cost to strengthen one level up from level, for one quality.
+  /// </summary>
+  public class EquipStrengthCost : TBase {
+    [TDataMember(1)]
+    public int quality { get; set; }
+
+    [TDataMember(2)]
+    public int level { get; set; }
+
+    [TDataMember(3)]
+    public int costdiamond { get; set; }
+
+    [TDataMember(4)]
+    public int costexp { get; set; }
+
+    public override void Read (TProtocol iprot)
+    {
+      iprot.ReadStructBegin();
+      while (true)
+      {
+        TField field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) { 
+          break;
+        }
+        switch (field.ID)
+        {
+          case 1:
+            if (field.Type == TType.I32) {
+              quality = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 2:
+            if (field.Type == TType.I32) {
+              level = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 3:
+            if (field.Type == TType.I32) {
+              costdiamond = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 4:
+            if (field.Type == TType.I32) {
+              costexp = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          default: 
+            TProtocolUtil.Skip(iprot, field.Type);
+            break;
+        }
+        iprot.ReadFieldEnd();
+      }
+      iprot.ReadStructEnd();
+    }
+
+    public override void Write(TProtocol oprot) {
+      TStruct struc = new TStruct("EquipStrengthCost");
+      oprot.WriteStructBegin(struc);
+      TField field = new TField();
+      field.Name = "quality";
+      field.Type = TType.I32;
+      field.ID = 1;
+      oprot.WriteFieldBegin(field);
+      oprot.WriteI32(quality);
+      oprot.WriteFieldEnd();
+      field.Name = "level";
+      field.Type = TType.I32;
+      field.ID = 2;
+      oprot.WriteFieldBegin(field);
+      oprot.WriteI32(level);
+      oprot.WriteFieldEnd();
+      field.Name = "costdiamond";
+      field.Type = TType.I32;
+      field.ID = 3;
+      oprot.WriteFieldBegin(field);
+      oprot.WriteI32(costdiamond);
+      oprot.WriteFieldEnd();
+      field.Name = "costexp";
+      field.Type = TType.I32;
+      field.ID = 4;
+      oprot.WriteFieldBegin(field);
+      oprot.WriteI32(costexp);
+      oprot.WriteFieldEnd();
+      oprot.WriteFieldStop();
+      oprot.WriteStructEnd();
+    }
+  }
+
+}

@@ -1,0 +1,51 @@
+using System;
+using Thrift.Protocol;
+
+namespace dorraVan {
+  public class RecommandReward : TBase {
+    [TDataMember(1)]
+    public int level { get; set; }
+
+    public override void Read (TProtocol iprot)
+    {
+      iprot.ReadStructBegin();
+      while (true)
+      {
+        TField field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) { 
+          break;
+        }
+        switch (field.ID)
+        {
+          case 1:
+            if (field.Type == TType.I32) {
+              level = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          default: 
+            TProtocolUtil.Skip(iprot, field.Type);
+            break;
+        }
+        iprot.ReadFieldEnd();
+      }
+      iprot.ReadStructEnd();
+    }
+
+    public override void Write(TProtocol oprot) {
+      TStruct struc = new TStruct("RecommandReward");
+      oprot.WriteStructBegin(struc);
+      TField field = new TField();
+      field.Name = "level";
+      field.Type = TType.I32;
+      field.ID = 1;
+      oprot.WriteFieldBegin(field);
+      oprot.WriteI32(level);
+      oprot.WriteFieldEnd();
+      oprot.WriteFieldStop();
+      oprot.WriteStructEnd();
+    }
+  }
+
+}

@@ -1,0 +1,67 @@
+using System;
+using Thrift.Protocol;
+
+namespace dorraVan {
+  public class TacticalLevelUpCost : TBase {
+    [TDataMember(1)]
+    public int quality { get; set; }
+
+    [TDataMember(2)]
+    public int tacticallev { get; set; }
+
+    public override void Read (TProtocol iprot)
+    {
+      iprot.ReadStructBegin();
+      while (true)
+      {
+        TField field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) { 
+          break;
+        }
+        switch (field.ID)
+        {
+          case 1:
+            if (field.Type == TType.I32) {
+              quality = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 2:
+            if (field.Type == TType.I32) {
+              tacticallev = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          default: 
+            TProtocolUtil.Skip(iprot, field.Type);
+            break;
+        }
+        iprot.ReadFieldEnd();
+      }
+      iprot.ReadStructEnd();
+    }
+
+    public override void Write(TProtocol oprot) {
+      TStruct struc = new TStruct("TacticalLevelUpCost");
+      oprot.WriteStructBegin(struc);
+      TField field = new TField();
+      field.Name = "quality";
+      field.Type = TType.I32;
+      field.ID = 1;
+      oprot.WriteFieldBegin(field);
+      oprot.WriteI32(quality);
+      oprot.WriteFieldEnd();
+      field.Name = "tacticallev";
+      field.Type = TType.I32;
+      field.ID = 2;
+      oprot.WriteFieldBegin(field);
+      oprot.WriteI32(tacticallev);
+      oprot.WriteFieldEnd();
+      oprot.WriteFieldStop();
+      oprot.WriteStructEnd();
+    }
+  }
+
+}

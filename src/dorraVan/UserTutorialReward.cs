@@ -1,0 +1,34 @@
+using System;
+using Thrift.Protocol;
+
+namespace dorraVan {
+  public class UserTutorialReward : TBase {
+    public override void Read (TProtocol iprot)
+    {
+      iprot.ReadStructBegin();
+      while (true)
+      {
+        TField field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) { 
+          break;
+        }
+        switch (field.ID)
+        {
+          default: 
+            TProtocolUtil.Skip(iprot, field.Type);
+            break;
+        }
+        iprot.ReadFieldEnd();
+      }
+      iprot.ReadStructEnd();
+    }
+
+    public override void Write(TProtocol oprot) {
+      TStruct struc = new TStruct("UserTutorialReward");
+      oprot.WriteStructBegin(struc);
+      oprot.WriteFieldStop();
+      oprot.WriteStructEnd();
+    }
+  }
+
+}
