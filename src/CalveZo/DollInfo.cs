@@ -1181,7 +1181,7 @@ namespace CalveZo {
         foreach (Accessory accessory in this.accessory.Values)
         {
           count++;
-          RootData.GetAccStrAdditionLevel(accessory.smithing, ref weapon, ref attack);
+          RootData.GetAccSmiAdditionLevel(accessory.smithing, ref weapon, ref attack);
           min = min < weapon ? min : weapon;
           if (min <= 0) break;
         }

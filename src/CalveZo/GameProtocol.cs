@@ -167,7 +167,7 @@ public class Package : TBase {
     }
     else
     {
-      can_change_max_item_num += count;
+      can_change_max_item_num += max_idle_count;
       // Outbag_num is how far the request overshoots that room. In the example above, adding 30
       // gives 30 - 25 = 5.
       outbag_num = count - max_idle_count;

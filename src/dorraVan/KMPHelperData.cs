@@ -100,7 +100,7 @@ namespace dorraVan
                                     array[count++] = array[index];
                                 }
 
-                                last = array[index];
+                                last = array[index - 1];
                             }
                         }
                     }

@@ -2512,7 +2512,7 @@ namespace dorraVan
 		public static AccessorySmithingPreCost GetAccessorySmithingPreCost(int quality, int level)
 		{
 			AccessorySmithingPreCost cost = null;
-			accessory_smithing_pre_cost_dict_.TryGetValue(AccStrengthCostHash(quality, level), out cost);
+			accessory_smithing_pre_cost_dict_.TryGetValue(AccSmithingCostHash(quality, level), out cost);
 			return cost;
 		}
 
