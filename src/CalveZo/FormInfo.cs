@@ -23,7 +23,7 @@ namespace CalveZo {
     /// The card id at a formation position, or 0 when the position is outside the slot list.
     /// </summary>
     public int GetSlot(int index) {
-      if (slots == null || index < 0 || index >= slots.Count) {
+      if (slots == null || index >= slots.Count) {
         return 0;
       }
       return slots[index];

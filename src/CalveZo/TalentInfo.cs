@@ -20,13 +20,10 @@ namespace CalveZo {
     }
 
     /// <summary>
-    /// The growth row of the current level, or null when there is none.
+    /// The growth row of the current level.
     /// </summary>
     public dorraVan.TalentGrow grow {
-      get {
-        dorraVan.TalentData data = talent_data;
-        return data == null ? null : data.Get(level);
-      }
+      get { return talent_data.Get(level); }
     }
 
     public override void Read (TProtocol iprot)

@@ -28,7 +28,7 @@ namespace dorraVan {
       }
       foreach (KeyValuePair<int, PropValue> pair in props)
       {
-        if (pair.Key <= count && pair.Value != null)
+        if (pair.Key <= count)
         {
           result += pair.Value;
         }
