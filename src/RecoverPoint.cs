@@ -109,12 +109,13 @@ public class RecoverPoint
             {
                 return this.basevalue_;
             }
-            // Reading the value does not store the gained units; only Refresh does, though
-            // reaching the cap here resets base_time.
+            // Below the cap reading does not store the gained units; only Refresh does. At the cap
+            // the capped value is stored and base_time reset, as Refresh does.
             int num = (this.current / this.cold_time_) + this.basevalue_;
             if (num > this.max_value)
             {
                 num = this.max_value;
+                this.basevalue_ = num;
                 this.base_time_ = CurrentSecond;
             }
             return num;

@@ -20,7 +20,7 @@ namespace CalveZo {
     public int count { get; set; }
 
     /// <summary>
-    /// The card id at a formation position, or 0 when the position is outside the slot list.
+    /// The card id at a formation position, or 0 when there is no slot list or the position is past its end.
     /// </summary>
     public int GetSlot(int index) {
       if (slots == null || index >= slots.Count) {

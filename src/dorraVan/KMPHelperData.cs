@@ -83,11 +83,18 @@ namespace dorraVan
                                 }
                             }
 
+                            // A run that ends the text is counted as if one more byte followed it.
+                            if (0x30 <= b1 && b1 <= 0x39)
+                            {
+                                end++;
+                            }
+
                             // Digit runs of six or more become one '*'; e.g. "1234567" gives "*",
                             // while "12345" is copied as is.
                             if (end - index >= 6)
                             {
                                 array[count++] = 0x2A;
+                                last = 0x2A;
                                 index = end - 1;
                             }
                             else

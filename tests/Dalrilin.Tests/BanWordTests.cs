@@ -53,6 +53,18 @@ namespace Dalrilin.Tests
             Assert.Equal("a\r\nb", RootData.HandleStrByBanWord("a\r\nb"));
         }
 
+        [Fact]
+        public void DigitRunsOfSixOrMoreFoldToOneStarAtTheEndAndBeforeASpace()
+        {
+            LoadWords();
+
+            Assert.Equal("QQ*", RootData.HandleStrByBanWord("QQ12345678"));
+            Assert.Equal("QQ*", RootData.HandleStrByBanWord("QQ123456"));
+            Assert.Equal("*", RootData.HandleStrByBanWord("1234567"));
+            Assert.Equal("call * now", RootData.HandleStrByBanWord("call 13800001111 now"));
+            Assert.Equal("QQ12345", RootData.HandleStrByBanWord("QQ12345"));
+        }
+
         private static void LoadWords()
         {
             var root = Config.Empty();

@@ -36,7 +36,9 @@ namespace Dalrilin.Tests
             Assert.Equal(8, user.GetStamina());
             Assert.Equal(4, user.GetEnergy());
             user.stamina_time = server - 1000 * cold;
-            Assert.Equal(9 * UserInfo.StaminaParamater + UserInfo.StaminaBaseLimit, user.GetStamina());
+            int cap = 9 * UserInfo.StaminaParamater + UserInfo.StaminaBaseLimit;
+            Assert.Equal(cap, user.GetStamina());
+            Assert.Equal(cap, user.GetStamina());
         }
 
         [Fact]
