@@ -341,8 +341,8 @@ namespace dorraVan
 		{
 			get
 			{
-				// The name is computed from _lang on the first read and cached. An unknown
-				// language yields an empty name.
+				// The name is computed from _lang on the first read and cached until DoLang runs.
+				// An unknown language yields an empty name.
 				if (string.IsNullOrEmpty(_lang_name))
 				{
 					switch (_lang)
@@ -364,6 +364,7 @@ namespace dorraVan
 			// sets kUnknown. Matching is case-insensitive.
 			if (string.IsNullOrEmpty(l))
 				return;
+			_lang_name = null;
 			l = l.ToLower();
 			switch (l)
 			{
@@ -399,8 +400,7 @@ namespace dorraVan
 		private static Dictionary<int, int> monster_quality_rate_ = new Dictionary<int, int>();
 		public static Dictionary<int, int> GetMonsterPassvieSkillRateMap()
 		{
-			// Built lazily on the first call from the loaded table and not rebuilt afterwards,
-			// even if Reload runs again.
+			// Built lazily on the first call after each Reload from the loaded table.
 			if (null == monster_quality_rate_)
 				return null;
 			if (monster_quality_rate_.Count <= 0)
@@ -424,8 +424,8 @@ namespace dorraVan
 		private static Dictionary<int, List<int>> ps_id_list_map = new Dictionary<int, List<int>>();
 		public static List<int> GetMonsterPassvieSKillIdList(int skillType)
 		{
-			// Lazy index from skill type to monster passive ids, built once on the first call.
-			// Returns null for a type with no entries.
+			// Lazy index from skill type to monster passive ids, built on the first call after each
+			// Reload. Returns null for a type with no entries.
 			if (ps_id_list_map.Count <= 0)
 			{
 				var list = root_info_.monsterPassvieSkill;
@@ -560,11 +560,77 @@ namespace dorraVan
 		/// <returns></returns>
 		public static bool Reload()
 		{
-			// Indexes are built from root_info_, so Preload must run first. Several dictionaries
-			// are filled without being cleared first, so calling this again can add to or
-			// overwrite earlier entries.
+			// Indexes are built from root_info_, so Preload must run first. Each is rebuilt from the
+			// tables loaded now, and the lazy caches are built again on their next use.
 			if (null == root_info_)
 				return false;
+			role_title_level_dict_.Clear();
+			item_data_dict_.Clear();
+			jewel_data_dict_.Clear();
+			skill_level_cost_dict_.Clear();
+			equip_data_dict_.Clear();
+			equip_smithing_cost_dict_.Clear();
+			equip_smithing_pre_cost_dict_.Clear();
+			equip_strength_cost_dict_.Clear();
+			equip_strength_pre_cost_dict_.Clear();
+			equip_star_addition_dict_.Clear();
+			accessory_data_dic_.Clear();
+			accessory_smithing_cost_data_.Clear();
+			accessory_strength_cost_data_.Clear();
+			accessory_smithing_pre_cost_dict_.Clear();
+			accessory_strength_pre_cost_dict_.Clear();
+			equip_suit_dict_.Clear();
+			equip_jewel_config_.Clear();
+			kmp_helper_data_.Clear();
+			drop_box_dict_.Clear();
+			drop_list_dict_.Clear();
+			draw_box_dict_.Clear();
+			talent_data_.Clear();
+			talent_floors_.Clear();
+			monster_data_.Clear();
+			city_online_data_.Clear();
+			stage_next_id_dict_.Clear();
+			stage_prev_id_dict_.Clear();
+			stage_story_dict_.Clear();
+			world_boss_data_.Clear();
+			tactical_cost_data_.Clear();
+			tactical_refresh_data_.Clear();
+			tower_data_.Clear();
+			ancient_enemy_data_.Clear();
+			ancient_reward_data_.Clear();
+			thief_drop_data_.Clear();
+			stage_battle_info_dict_.Clear();
+			thief_info_data_.Clear();
+			ancient_businessman_.Clear();
+			month_sign_in_rewards_.Clear();
+			army_rank_score_.Clear();
+			army_level_info_.Clear();
+			store_type_dict_.Clear();
+			store_dict_.Clear();
+			achievements_.Clear();
+			chapters_.Clear();
+			cities_by_preid.Clear();
+			cities_.Clear();
+			fragment_to_cardid.Clear();
+			cardid_to_fragment.Clear();
+			roya_inactivity_quality.Clear();
+			roya_activity_quality.Clear();
+			main_mission_prev_dict.Clear();
+			main_mission_next_dict.Clear();
+			main_mission_type_dict.Clear();
+			artifact_data_dict_.Clear();
+			horse_infos_.Clear();
+			horse_quality_dict_.Clear();
+			horse_quality_weights_.Clear();
+			horse_quality_list_.Clear();
+			horse_dragon_list_.Clear();
+			activity_login_reward_dict_.Clear();
+			horse_lottery_selloff_count_.Clear();
+			monster_quality_rate_.Clear();
+			ps_id_list_map.Clear();
+			jewel_level_map.Clear();
+			fortune_rate_.Clear();
+			grown_fund_.Clear();
 
 			// The language is set first so that anything later reading lang sees the configured
 			// value.
@@ -1469,8 +1535,7 @@ namespace dorraVan
 			// 主线任务
 			for (int i = 1; i < root_info_.main_mission.Count; i++)
 			{
-				// Previous/next links follow list order. Add throws on duplicate ids, including on
-				// a repeated Reload.
+				// Previous/next links follow list order. Add throws on duplicate ids.
 				main_mission_prev_dict.Add(root_info_.main_mission[i].id, root_info_.main_mission[i - 1]);
 			}
 			for (int i = 0; i < root_info_.main_mission.Count - 1; i++)
@@ -4383,7 +4448,7 @@ namespace dorraVan
 		public static Dictionary<int, int> GetActivityFortuneRateMap(int count)
 		{
             Dictionary<int, int> map = null;
-			// Built once on the first call, mapping box slots 1–5 to weights.
+			// Built on the first call after each Reload, mapping box slots 1–5 to weights.
 			if (fortune_rate_.Count <= 0)
 			{
                 foreach(var item in root_info_.activityFortune)

@@ -54,6 +54,40 @@ namespace Dalrilin.Tests
         }
 
         [Fact]
+        public void ReloadingAnswersFromTheTablesLoadedNow()
+        {
+            var root = Config.Empty();
+            root.items[8301] = new ItemInfo { itemid = 8301, itemname = "Old" };
+            root.items[8302] = new ItemInfo { itemid = 8302 };
+            root.costs[8201] = new CostInfo { id = 8201, cost1id = 8301, cost1count = 1 };
+            root.main_mission.Add(new Achievement { id = 1 });
+            root.main_mission.Add(new Achievement { id = 2 });
+            root.screenWord.Add(new ScreenWord { name = "badword" });
+            root.cityDesc[811] = new CityDesc { chapterId = 81 };
+            root.cityDesc[812] = new CityDesc { chapterId = 81 };
+            root.commonStages[1] = new CommonStage { stageId = 8101, cityId = 811 };
+            root.commonStages[2] = new CommonStage { stageId = 8102, cityId = 812 };
+
+            Config.Load(root);
+            Config.Load(root);
+
+            Assert.Equal(new[] { 8201 }, RootData.GetItemData(8301).cost_id_lis);
+            Assert.Equal(2, RootData.chapters_[81].cities.Count);
+            Assert.True(RootData.CheckStrHasBanWord("badword"));
+
+            root.items[8301].itemname = "New";
+            root.items.Remove(8302);
+            root.screenWord.Clear();
+            root.commonStages.Remove(2);
+            Config.Load(root);
+
+            Assert.Equal("New", RootData.GetItemData(8301).itemname);
+            Assert.Null(RootData.GetItemData(8302));
+            Assert.False(RootData.CheckStrHasBanWord("badword"));
+            Assert.Single(RootData.chapters_[81].cities);
+        }
+
+        [Fact]
         public void ReloadWithoutARootFails()
         {
             RootData.Preload((RootInfo)null);

@@ -47,8 +47,10 @@ namespace Dalrilin.Tests
             Assert.Equal(RootData.LangType.kKo_kr, RootData.lang);
             RootData.DoLang("vn");
             Assert.Equal(RootData.LangType.kVi_vn, RootData.lang);
+            Assert.Equal("vi_vn", RootData.lang_name);
             RootData.DoLang("tw");
             Assert.Equal(RootData.LangType.kZh_tw, RootData.lang);
+            Assert.Equal("zh_tw", RootData.lang_name);
             RootData.DoLang("fr");
             Assert.Equal(RootData.LangType.kUnknown, RootData.lang);
             RootData.DoLang("zh");
