@@ -19,11 +19,8 @@ namespace Thrift.Protocol
 
         public TBinaryProtocol(TStreamTransport transport)
         {
-            Transport = transport;
             inner = new A.TBinaryProtocol(transport.Inner);
         }
-
-        public TStreamTransport Transport { get; }
 
         private static AE.TType To(TType t) { return (AE.TType)(byte)t; }
         private static TType From(AE.TType t) { return (TType)(byte)t; }

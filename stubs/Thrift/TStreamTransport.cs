@@ -8,11 +8,8 @@ namespace Thrift.Transport
     {
         public TStreamTransport(Stream stream)
         {
-            Stream = stream;
             Inner = new Apache::Thrift.Transport.Client.TStreamTransport(stream, stream, new Apache::Thrift.TConfiguration());
         }
-
-        public Stream Stream { get; }
 
         internal Apache::Thrift.Transport.Client.TStreamTransport Inner { get; }
     }
