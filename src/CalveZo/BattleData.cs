@@ -647,8 +647,10 @@ public class ChaseInfo
     // 切磋面板显示的战力值应该是不携带增益性状态的战力值
     int total = 0;
     List<int> doll_id_lis = new List<int>();
-    // Clearing the cached total here makes the next GetTotalHP call add the slot values again.
+    // Clearing the cached total and slot stats here makes the next GetTotalHP call compute the
+    // slot values again.
     total_hp_ = 0;
+    doll_prop_values_.Clear();
 
     MonsterInfo form_monster = GetMonsterInfo(form_monster_id);
     int chase_numb = GetFormChaseNum();
