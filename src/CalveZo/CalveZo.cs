@@ -167,13 +167,14 @@ namespace CalveZo
     {
         get
         {
-            // The cache is filled on first use and never reset, so a rewards map replaced or
-            // extended after the first call keeps the old maximum.
+            // The cache is filled on first use and reset whenever Read receives a rewards map; a
+            // map replaced or extended directly after the first call keeps the old maximum.
             if (max_times_ <= 0)
             {
-                // Takes the last key in the dictionary's enumeration order as the maximum; rewards
-                // must be non-null and non-empty, or this throws.
+                // Takes the largest key as the maximum; rewards must be non-null and non-empty, or
+                // this throws.
                 List<int> keys = new List<int>(rewards.Keys);
+                keys.Sort();
                 // A key of zero or less is not kept as the cache, so the lookup is redone on every
                 // call.
                 max_times_ = keys[keys.Count - 1];
@@ -265,12 +266,14 @@ namespace CalveZo
             break;
           case 3:
             if (field.Type == Thrift.Protocol.TType.Map) {
-              // The existing map is reused, so entries already present but absent from the
-              // incoming data survive the read.
+              // The existing map is reused but cleared, so only the incoming entries remain.
               if(rewards == null)
               {
                   rewards = new Dictionary<int, DropEntity>();
               }
+              Dictionary<int, DropEntity> _oldRewards = new Dictionary<int, DropEntity>(rewards);
+              rewards.Clear();
+              max_times_ = -1;
               {
                 Thrift.Protocol.TMap _map11 = iprot.ReadMapBegin();
                 for( int _i12 = 0; _i12 < _map11.Count; ++_i12)
@@ -280,7 +283,7 @@ namespace CalveZo
                   _key13 = iprot.ReadI32();
                   // An existing DropEntity for the same key is read into in place rather than
                   // replaced, keeping any reference held elsewhere.
-                  rewards.TryGetValue(_key13, out _val14);
+                  _oldRewards.TryGetValue(_key13, out _val14);
                   if(_val14 == null)
                   {
                       _val14 = new DropEntity();

@@ -28,6 +28,12 @@ namespace Dalrilin.Tests
                 copy.sign_in_total.SignIn();
             Assert.Equal(7, copy.sign_in_total.sign_in_times);
             Assert.True(copy.sign_in_total.HasReward());
+
+            copy.sign_in_total.Read(Wire.Written(new SignInTotal { get_log = new List<int> { 5, 10 }, rewards = new Dictionary<int, DropEntity> { [10] = new DropEntity(), [5] = new DropEntity() } }));
+            Assert.True(copy.sign_in_total.NeedRefresh());
+            for (int i = 0; i < 12; i++)
+                copy.sign_in_total.SignIn();
+            Assert.Equal(10, copy.sign_in_total.sign_in_times);
         }
 
         [Fact]
@@ -235,6 +241,7 @@ namespace Dalrilin.Tests
             Assert.Equal((10, 3), (head.condition1, head.condition2));
             Assert.False(head.is_completed);
             Assert.True(tail.is_completed);
+
         }
     }
 }
