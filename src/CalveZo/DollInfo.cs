@@ -795,8 +795,8 @@ namespace CalveZo {
     {
       get
       {
-        // True only above LevelMax, not at it.
-        return this.level > LevelMax;
+        // True at or above LevelMax.
+        return this.level >= LevelMax;
       }
     }
     public bool is_starmax

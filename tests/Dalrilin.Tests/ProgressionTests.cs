@@ -57,6 +57,7 @@ namespace Dalrilin.Tests
             top.experience = 5;
             top.AddExperience(1000);
             Assert.Equal(5, top.experience);
+            Assert.True(new DollInfo { level = DollInfo.LevelMax }.is_levelmax);
 
             var unlisted = Player();
             unlisted.level = 9;
