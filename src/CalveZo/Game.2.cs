@@ -111,6 +111,7 @@ namespace CalveZo
         /// </summary>
         private dorraVan.EquipStarAddition star_addition_;
         private System.Collections.Generic.Dictionary<int, dorraVan.EquipStarAddition> star_addition_map_;
+        private int star_addition_map_equip_id_;
         public dorraVan.EquipStarAddition star_addition
         {
             get
@@ -128,11 +129,11 @@ namespace CalveZo
         {
             get
             {
-                // The reload check goes through star_addition, which may itself reload. If
-                // star_addition is null, this line throws.
-                if (star_addition_map_ == null || this.star_addition.equipId != this.equip_id)
+                // The reload check compares the id the map was loaded for with the current one.
+                if (star_addition_map_ == null || star_addition_map_equip_id_ != this.equip_id)
                 {
                     star_addition_map_ = dorraVan.RootData.GetEquipStarAdditionMap(this.equip_id);
+                    star_addition_map_equip_id_ = this.equip_id;
                 }
 
                 return star_addition_map_;
@@ -158,9 +159,8 @@ namespace CalveZo
         private dorraVan.EquipSmithingCost smithing_cost_;
         public dorraVan.EquipSmithingCost smithing_cost{
             get{
-                // Only the level is compared. A change of quality at the same level keeps the
-                // stale entry.
-                if(smithing_cost_ == null || smithing_cost_.level != this._smithing){
+                // Keyed on quality and level, so a new equip_id of another quality reloads it.
+                if(smithing_cost_ == null || smithing_cost_.level != this._smithing || smithing_cost_.quality != this.quality){
                     smithing_cost_ = dorraVan.RootData.GetEquipSmithingCost(this.quality, this.smithing);
                 }
 
@@ -169,12 +169,13 @@ namespace CalveZo
         }
 
         private dorraVan.EquipStrength equip_strength_;
+        private int equip_strength_equip_id_;
         public dorraVan.EquipStrength equip_strength{
             get{
-                // Loaded once and never re-keyed, so changing equip_id later keeps the strength
-                // row of the first id.
-                if(equip_strength_ == null){
+                // Keyed on equip_id, so changing equip_id later reloads the strength row.
+                if(equip_strength_ == null || equip_strength_equip_id_ != this._equip_id){
                     equip_strength_ = dorraVan.RootData.GetEquipStrength(this._equip_id);
+                    equip_strength_equip_id_ = this._equip_id;
                 }
 
                 return equip_strength_;
@@ -183,7 +184,7 @@ namespace CalveZo
         private dorraVan.EquipStrengthCost equip_strength_cost_;
         public dorraVan.EquipStrengthCost equip_strength_cost{
             get{
-                if(equip_strength_cost_ == null || equip_strength_cost_.level != this.strengthen){
+                if(equip_strength_cost_ == null || equip_strength_cost_.level != this.strengthen || equip_strength_cost_.quality != this.quality){
                     equip_strength_cost_ = dorraVan.RootData.GetEquipStrengthCost(this.quality, this.strengthen);
                 }
 
@@ -321,9 +322,8 @@ namespace CalveZo
         {
             get
             {
-                // Cached on first use with no key check, so later changes to quality or part are
-                // not picked up.
-                if (jewel_config_ == null)
+                // Keyed on quality and part, so a new equip_id of another quality or part reloads it.
+                if (jewel_config_ == null || jewel_config_.quality != this.quality || jewel_config_.part != this.part)
                 {
                     jewel_config_ = dorraVan.RootData.GetEquipJewelConfigData(this.quality, this.part);
                 }
