@@ -42,6 +42,10 @@ namespace CalveZo
             set
             {
                 _horseid = value;
+                last_prop_value_ = null;
+                horse_dragon_ = null;
+                last_prop_doll_level_ = -1;
+                battle_value_ = -1;
             }
         }
 
@@ -62,6 +66,7 @@ namespace CalveZo
             set
             {
                 _level = value;
+                battle_value_ = -1;
             }
         }
 
@@ -97,6 +102,8 @@ namespace CalveZo
             set
             {
                 _dragon = value;
+                last_prop_doll_level_ = -1;
+                battle_value_ = -1;
             }
         }
         /// <summary>
@@ -230,8 +237,7 @@ namespace CalveZo
             get
             {
                 if (info == null) { return null; }
-                // The cache is keyed only on _level. Changing horseid without changing the level
-                // keeps the old mount's stats.
+                // The cache is keyed on _level; the horseid setter clears it.
                 if (last_prop_value_ == null || last_prop_level_ != _level)
                 {
                     last_prop_value_ = info.GetPropValue(_level);
@@ -247,8 +253,8 @@ namespace CalveZo
         {
             get
             {
-                // Battle value is reset only when the level moves away from the cached prop level.
-                // It is reset here, before prop_value refreshes that cache.
+                // Battle value is reset by the level, horseid and dragon setters, and when the level
+                // moves away from the cached prop level.
                 if (last_prop_value_ == null || last_prop_level_ != _level)
                 {
                     battle_value_ = -1;
@@ -283,12 +289,14 @@ namespace CalveZo
             {
                 dorraVan.PropValue prop_value = this.prop_value;
                 if (prop_value == null) { return null; }
-                // This is cached only on level; a change in dragon alone does not refresh it.
+                dorraVan.HorseDragon horse_dragon = this.horse_dragon;
+                if (horse_dragon == null) { return null; }
+                // This is cached on level; the dragon and horseid setters clear it.
                 if (_level != last_prop_doll_level_)
                 {
                     // radio is a percentage, so a radio of 30 gives a rate of 0.3, which scales
                     // every stat to 30 percent.
-                    float rate = (float)info.horse_dragon[dragon].radio * 1f / 100f;
+                    float rate = (float)horse_dragon.radio * 1f / 100f;
                     last_prop_doll_value_ = prop_value * rate;
                     last_prop_doll_level_ = _level;
                 }
