@@ -28,10 +28,13 @@ namespace CalveZo
             }
             set
             {
-                // Only resolves the definition when none is attached yet. Setting a different id
-                // later keeps the old _curr.
-                if (_curr == null)
+                // Resolves the definition when none is attached yet or when the id changes; the
+                // cached prev and next are cleared along with it.
+                if (_curr == null || _curr.id != value)
                 {
+                    _curr = null;
+                    _prev = null;
+                    _next = null;
                     var arr = dorraVan.RootData.root_info_.main_mission;
                     foreach (var ac in arr)
                     {
@@ -149,7 +152,7 @@ namespace CalveZo
         {
             get
             {
-                // Cached after the first lookup. It is not refreshed if id changes afterwards.
+                // Cached after the first lookup. It is cleared when id changes.
                 if (_prev != null)
                     return _prev;
                 dorraVan.RootData.main_mission_prev_dict.TryGetValue(id, out _prev);
@@ -164,7 +167,7 @@ namespace CalveZo
         {
             get
             {
-                // Cached after the first lookup. It is not refreshed if id changes afterwards.
+                // Cached after the first lookup. It is cleared when id changes.
                 if (_next != null)
                     return _next;
                 dorraVan.RootData.main_mission_next_dict.TryGetValue(id, out _next);

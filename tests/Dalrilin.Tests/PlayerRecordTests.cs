@@ -242,6 +242,9 @@ namespace Dalrilin.Tests
             Assert.False(head.is_completed);
             Assert.True(tail.is_completed);
 
+            head.Read(Wire.Written(new MainMission { id = 1423 }));
+            Assert.True(head.is_tail && !head.is_head);
+            Assert.Equal((5, 2), (head.condition1, head.condition2));
         }
     }
 }
