@@ -1357,11 +1357,12 @@ namespace CalveZo
       }
 
       #region 副将布阵国家个数
-      // Both nation counts are filled from form.slots, so the main and arena lists are built from
-      // the same formation counts.
+      // The main count is filled from form.slots and the arena count from the arena form's slots,
+      // falling back to form.slots when there is no arena form.
       Dictionary<dorraVan.Nation, int> form_nation_count = new Dictionary<dorraVan.Nation, int>();
 
       Dictionary<dorraVan.Nation, int> arena_form_nation_count = new Dictionary<dorraVan.Nation, int>();
+      var arena_slots = (arena_info != null && arena_info.form != null) ? arena_info.form.slots : form.slots;
       // form must be non-null here, or the rebuild throws.
       foreach (var slot in form.slots)
       {
@@ -1377,7 +1378,14 @@ namespace CalveZo
           {
             form_nation_count[doll.desc.nation]++;
           }
-
+        }
+      }
+      foreach (var slot in arena_slots)
+      {
+        var doll = GetDoll(slot);
+        if (doll != null)
+        {
+          int temp = 0;
           if (!arena_form_nation_count.TryGetValue(doll.desc.nation, out temp))
           {
             arena_form_nation_count[doll.desc.nation] = 1;
@@ -2066,8 +2074,7 @@ namespace CalveZo
       }
 
       RefreshArtifactProperties(true);
-      // Uses the arena list, which is built from the same main-form nation counts as the other
-      // list.
+      // Uses the arena list, which is built from the arena form's nation counts.
       battle_data.artifact_properties = arena_artifact_properties_;
 
       return battle_data;

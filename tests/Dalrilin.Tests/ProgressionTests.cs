@@ -224,6 +224,24 @@ namespace Dalrilin.Tests
         }
 
         [Fact]
+        public void ArenaArtifactBonusesCountTheArenaFormation()
+        {
+            var root = ProgressionConfig();
+            root.roles[7801] = new RoleInfo { id = 7801 };
+            root.roleDescs[7801] = new RoleDesc { nation = Nation.BOSS };
+            root.roleStarExtras.Add(new RoleStarExtra { id = 7801, star = 1 });
+            root.artifacts.Add(new Artifact { nation = Nation.BOSS, level = 1, countreq = 1, attrtype = ArtifactAttr.Health, param1 = 100 });
+            Config.Load(root);
+            var user = Player();
+            user.dolls[7801] = new DollInfo { card_id = 7801 };
+            user.form = new FormInfo { slots = new List<int> { 0, 0, 0, 0, 0, 0 } };
+            user.arena_info = new ArenaInfo { form = new FormInfo { slots = new List<int> { 7801, 0, 0, 0, 0, 0 } } };
+            user.artifacts = new Dictionary<int, ArtifactInfo> { [1] = new ArtifactInfo { nation = (int)Nation.BOSS, level = 1 } };
+
+            Assert.Single(user.GenerateArenaBattleData().artifact_properties);
+        }
+
+        [Fact]
         public void TalentsSumTheirLevelCostsAndCountOnlyFlatGrowth()
         {
             var root = ProgressionConfig();
