@@ -101,6 +101,8 @@ namespace dorraVan
 			this._skillChaseAttack2 = info.skillChaseAttack2;
 			this._partners = info._partners;
 			this._starskill = info._starskill;
+			this._sex = info._sex;
+			this._heroDialog = info._heroDialog;
 		}
 
 		/// <summary>
