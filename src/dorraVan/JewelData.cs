@@ -188,9 +188,9 @@ namespace dorraVan
         {
             get
             {
-                // A cost of 0 means no upgrade cost and returns null; unlike the other getters
-                // this one has no null check on jewel_info.
-                if (jewel_info.cost == 0)
+                // A cost of 0 means no upgrade cost and returns null; a missing jewel_info
+                // also returns null.
+                if (jewel_info == null || jewel_info.cost == 0)
                 {
                     return null;
                 }
