@@ -1155,7 +1155,7 @@ namespace dorraVan
 		}
 		/// <summary>
 		/// This is a binary search that requires star_level_seq to be sorted ascending. It returns
-		/// -1 when the range narrows to a single element that does not match.
+		/// -1 when curr is not in the sequence.
 		/// </summary>
 		public int GetCurrentStarIndex(int curr)
 		{
@@ -1184,7 +1184,7 @@ namespace dorraVan
 					left = mid + 1;
 				}
 			}
-			return mid;
+			return (right >= left) ? mid : -1;
 		}
 		/// <summary>
 		/// When curr is not found and the search returns -1, index + 1 is 0. In that case the first
