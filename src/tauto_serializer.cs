@@ -67,10 +67,17 @@ public class tauto_serializer
             }
             else if (field.Type == TType.Struct && field.ID == 2 && clsid > 0)
             {
-                // If Create returns null for an id it does not know, no object is produced for
-                // that id.
+                // If Create returns null for an id it does not know, the object field is skipped
+                // and no object is produced for that id.
                 obj = Create(clsid);
-                (obj).Read(iprot);
+                if (obj != null)
+                {
+                    (obj).Read(iprot);
+                }
+                else
+                {
+                    TProtocolUtil.Skip(iprot, field.Type);
+                }
             }
             else
             {

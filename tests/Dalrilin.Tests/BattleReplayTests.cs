@@ -63,5 +63,27 @@ namespace Dalrilin.Tests
 
             Assert.Null(tauto_serializer.ReadTBase(new TBinaryProtocol(stream)));
         }
+
+        [Fact]
+        public void WrapperWithAnUnknownClassIdSkipsItsObject()
+        {
+            var stream = new MemoryStream();
+            var prot = new TBinaryProtocol(stream);
+            prot.WriteStructBegin(new TStruct("ReflectInfo"));
+            prot.WriteFieldBegin(new TField("clsid", TType.I16, 1));
+            prot.WriteI16(8);
+            prot.WriteFieldEnd();
+            prot.WriteFieldBegin(new TField("obj", TType.Struct, 2));
+            new Cmd_Buff { buff_id = 7 }.Write(prot);
+            prot.WriteFieldEnd();
+            prot.WriteFieldStop();
+            prot.WriteStructEnd();
+            prot.WriteI32(42);
+            stream.Position = 0;
+            var read = new TBinaryProtocol(stream);
+
+            Assert.Null(tauto_serializer.ReadTBase(read));
+            Assert.Equal(42, read.ReadI32());
+        }
     }
 }
