@@ -254,10 +254,10 @@ public class Accessory : TBase
     {
         get
         {
-            // The cache is keyed on the smithing level only; quality comes from the template
-            // through basic.
+            // The cache is keyed on the smithing level and the quality, which comes from the
+            // template through basic.
             if (smithing_cost_ == null
-            ||  smithing_cost_.smithinglev != _smithing)
+            ||  smithing_cost_.smithinglev != _smithing || smithing_cost_.quality != quality)
             {
                 smithing_cost_ = dorraVan.RootData.GetAccSmithingCost(quality, smithing);
             }
@@ -267,13 +267,15 @@ public class Accessory : TBase
     }
 
     private dorraVan.AccessoryStrength accessory_strength_;
+    private int accessory_strength_id_;
     public dorraVan.AccessoryStrength accessory_strength
     {
         get
         {
-            if (accessory_strength_ == null)
+            if (accessory_strength_ == null || accessory_strength_id_ != _accessory_id)
             {
                 accessory_strength_ = dorraVan.RootData.GetAccessoryStrength(_accessory_id);
+                accessory_strength_id_ = _accessory_id;
             }
 
             return accessory_strength_;
@@ -285,9 +287,9 @@ public class Accessory : TBase
     {
         get
         {
-            // Reloaded whenever the strengthen level differs from the cached row.
+            // Reloaded whenever the strengthen level or the quality differs from the cached row.
             if (strength_cost_ == null
-            ||  strength_cost_.strengthlev != strengthen)
+            ||  strength_cost_.strengthlev != strengthen || strength_cost_.quality != quality)
             {
                 strength_cost_ = dorraVan.RootData.GetAccStrengthCost(quality, strengthen);
             }
