@@ -253,6 +253,7 @@ namespace CalveZo
         {
             get
             {
+                if (info == null) { return 0; }
                 // Battle value is reset by the level, horseid and dragon setters, and when the level
                 // moves away from the cached prop level.
                 if (last_prop_value_ == null || last_prop_level_ != _level)
@@ -264,10 +265,9 @@ namespace CalveZo
                 if (battle_value_ <= 0)
                 {
                     battle_value_ = dorraVan.RootData.CalculateBattleValue(dorraVan.RoleJob.None, prop_value);
-                    // This throws if info is null, or if dragon is out of range (horse_dragon
-                    // returns null in that case). The skill multiplier applies only when the
-                    // dragon skill level is positive.
-                    if (horse_dragon.skilllevel > 0)
+                    // A dragon out of range (horse_dragon null) adds no multiplier. The skill
+                    // multiplier applies only when the dragon skill level is positive.
+                    if (horse_dragon != null && horse_dragon.skilllevel > 0)
                     {
                         SkillInfo skill = new SkillInfo(info.skill_info, this.horse_dragon.skilllevel);
                         battle_value_ = (long)(battle_value_ * (1 + dorraVan.RootData.CalculateSkillMultiplier(skill)));
@@ -313,9 +313,9 @@ namespace CalveZo
         {
             get
             {
-                // A dragon level beyond the table returns null and clears the cache. This indexes
-                // by position, so it assumes entry i has level i.
-                if (dragon >= info.horse_dragon.Count)
+                // No mount or a dragon level beyond the table returns null and clears the cache.
+                // This indexes by position, so it assumes entry i has level i.
+                if (info == null || dragon >= info.horse_dragon.Count)
                 {
                     horse_dragon_ = null;
                     return null;
@@ -336,8 +336,8 @@ namespace CalveZo
         {
             get
             {
-                // An empty dragon table gives a maximum of 0.
-                if (info.horse_dragon.Count == 0) { return 0; }
+                // No mount or an empty dragon table gives a maximum of 0.
+                if (info == null || info.horse_dragon.Count == 0) { return 0; }
                 return info.horse_dragon[info.horse_dragon.Count - 1].level;
             }
         }

@@ -251,6 +251,21 @@ namespace Dalrilin.Tests
             Assert.Null(horses.TakeOut(1));
         }
 
+        [Fact]
+        public void HorsesWithoutAMountOrPastTheDragonTableTakeNoDragonMultiplier()
+        {
+            var root = Config.Empty();
+            root.horse[601] = new Horse { id = 601, quality = Horse.Quality.Blue };
+            root.horseGrow[601] = new HorseGrow { hp = 1000 };
+            root.horseExperience.Add(new HorseExperience { quality = Horse.Quality.Blue, level = 1 });
+            Config.Load(root);
+
+            var none = new HorseInfo();
+            Assert.Equal((0, 0L), (none.max_dragon_level, none.battle_value));
+            Assert.Null(none.horse_dragon);
+            Assert.Equal(RootData.CalculateBattleValue(RoleJob.None, new PropValue { hp = 1000 }), new HorseInfo { horseid = 601, level = 1 }.battle_value);
+        }
+
         private delegate void AdditionLevel(int value, ref int level, ref int index);
 
         private static (int, int) Level(AdditionLevel get, int value)
