@@ -248,8 +248,9 @@ namespace CalveZo
             get
             {
                 // Full level value: the stats at maxlevel scaled by (1 + skill multiplier), using
-                // the skill level of the last dragon entry. This throws if horse_dragon is empty.
+                // the last dragon entry's skill level; no multiplier when horse_dragon is empty.
                 max_battle_value_ = dorraVan.RootData.CalculateBattleValue(dorraVan.RoleJob.None, GetPropValue(maxlevel));
+                if (horse_dragon.Count == 0) { return max_battle_value_; }
                 SkillInfo skill = new SkillInfo(skill_info, horse_dragon[horse_dragon.Count - 1].skilllevel);
                 max_battle_value_ = (long)(max_battle_value_ * (1 + dorraVan.RootData.CalculateSkillMultiplier(skill)));
                 return max_battle_value_;

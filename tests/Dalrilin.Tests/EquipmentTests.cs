@@ -264,6 +264,7 @@ namespace Dalrilin.Tests
             Assert.Equal((0, 0L), (none.max_dragon_level, none.battle_value));
             Assert.Null(none.horse_dragon);
             Assert.Equal(RootData.CalculateBattleValue(RoleJob.None, new PropValue { hp = 1000 }), new HorseInfo { horseid = 601, level = 1 }.battle_value);
+            Assert.Equal(RootData.CalculateBattleValue(RoleJob.None, new PropValue { hp = 1000 }), RootData.GetHorseInfo(601).max_battle_value);
         }
 
         private delegate void AdditionLevel(int value, ref int level, ref int index);
