@@ -39,8 +39,8 @@ namespace dorraVan
                 }
 
                 CostInfo info = RootData.GetCostInfo(accessory_basic.chipcostid);
-                // Only cost slots with a positive count contribute, in slot order 1 to 6. For
-                // example, counts 2,0,1,0,0,0 give ids [cost1id, cost3id].
+                // Only cost slots with a positive count contribute, in slot order 1 to 8. For
+                // example, counts 2,0,1,0,0,0,0,0 give ids [cost1id, cost3id].
                 if (info.cost1count > 0)
                 {
                     chip_id_lis_.Add(info.cost1id);
@@ -64,6 +64,14 @@ namespace dorraVan
                 if (info.cost6count > 0)
                 {
                     chip_id_lis_.Add(info.cost6id);
+                }
+                if (info.cost7count > 0)
+                {
+                    chip_id_lis_.Add(info.cost7id);
+                }
+                if (info.cost8count > 0)
+                {
+                    chip_id_lis_.Add(info.cost8id);
                 }
 
                 return chip_id_lis_;

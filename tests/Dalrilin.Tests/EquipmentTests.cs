@@ -44,7 +44,8 @@ namespace Dalrilin.Tests
             root.accStrengthCost[3] = new AccStrengthCost { quality = 2, strengthlev = 2, costid = 99, costdiamond = 4 };
             root.costs[50] = new CostInfo { id = 50, coin = 10, cost1id = 7, cost1count = 2 };
             root.costs[51] = new CostInfo { id = 51, coin = 20, cost1id = 7, cost1count = 3, cost2id = 8, cost2count = 1 };
-            root.accessoryBasics[2] = new AccessoryBasics { id = 2, quality = 4 };
+            root.accessoryBasics[2] = new AccessoryBasics { id = 2, quality = 4, chipcostid = 52 };
+            root.costs[52] = new CostInfo { id = 52, cost7id = 9, cost7count = 1, cost8id = 10, cost8count = 1 };
             root.accSmithingCost[4] = new AccSmithingCost { quality = 4, smithinglev = 2, costmoney = 900 };
             root.accStrengthCost[4] = new AccStrengthCost { quality = 4, strengthlev = 1, costid = 61 };
             root.accessoryStrength[1] = new AccessoryStrength { hp = 50 };
@@ -55,6 +56,7 @@ namespace Dalrilin.Tests
             Assert.Equal((200, 51, 50), (accessory.smithing_costmoney, accessory.strength_cost.costid, accessory.accessory_strength.hp));
             accessory.accessory_id = 2;
             Assert.Equal((900, 61, 70), (accessory.smithing_costmoney, accessory.strength_cost.costid, accessory.accessory_strength.hp));
+            Assert.Equal(new List<int> { 9, 10 }, RootData.GetAccessoryData(2).chip_id_lis);
             Assert.Equal(0, RootData.GetAccessorySmithingPreCost(2, 1).costmoney);
             var smithing = RootData.GetAccessorySmithingPreCost(2, 3);
             Assert.Equal(300, smithing.costmoney);
