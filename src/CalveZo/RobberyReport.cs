@@ -21,13 +21,12 @@ namespace CalveZo
         [Thrift.Protocol.TDataMember(2)]
         public string name { get { return _name; } set { _name = value; } }
         [Thrift.Protocol.TDataMember(3)]
-        public int itemid { get { return _itemid; } set { _itemid = value; } }
+        public int itemid { get { return _itemid; } set { _itemid = value; item_ = null; } }
         [Thrift.Protocol.TDataMember(4)]
         public int time { get { return _time; } set { _time = value; } }
 
         /// <summary>
-        /// Looked up once from itemid and kept; changing itemid later does not refresh this cached
-        /// item.
+        /// Looked up from itemid and kept until itemid changes; the itemid setter clears it.
         /// </summary>
         public dorraVan.ItemData item { get { if (null == item_) item_ = dorraVan.RootData.GetItemData(itemid); return item_; } }
 

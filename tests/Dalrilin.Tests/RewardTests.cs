@@ -104,6 +104,20 @@ namespace Dalrilin.Tests
         }
 
         [Fact]
+        public void RobberyReportItemFollowsItsItemId()
+        {
+            var root = Config.Empty();
+            root.items[97001] = new ItemInfo { itemid = 97001 };
+            root.items[97002] = new ItemInfo { itemid = 97002 };
+            Config.Load(root);
+
+            var report = new RobberyReport { itemid = 97001 };
+            Assert.Equal(97001, report.item.item_info.itemid);
+            report.itemid = 97002;
+            Assert.Equal(97002, report.item.item_info.itemid);
+        }
+
+        [Fact]
         public void RecommendedRewardsAreSortedAndTakenAfterTheOldLevelUpToTheNew()
         {
             var root = Config.Empty();
