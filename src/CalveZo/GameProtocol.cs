@@ -88,12 +88,13 @@ public class Package : TBase {
   }
 
   /// <summary>
-  /// Only the item counts are emptied; slots and slotcount keep their values until Refresh or the
-  /// next change.
+  /// Empties the item counts, the slots and slotcount.
   /// </summary>
   public void Clear()
   {
     _items.Clear();
+    _slots.Clear();
+    _slotcount = 0;
   }
 
   /// <summary>

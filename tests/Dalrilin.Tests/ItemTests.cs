@@ -100,6 +100,9 @@ namespace Dalrilin.Tests
             Assert.Equal(0, package.AddItem(97499, 5));
             Assert.Equal(0, package.AddItem(97401, 0));
             Assert.False(package.items.ContainsKey(97499));
+            package.AddItem(97401, 1000);
+            package.Clear();
+            Assert.Equal(0, package.AddItem(97401, 30));
         }
 
         [Fact]
