@@ -4489,8 +4489,8 @@ namespace dorraVan
             if (getRewardList == null) { getRewardList = new List<int>(); }
             foreach (var item in grown_fund_)
             {
-                // True when any fund level below the current level has not yet been claimed.
-                if ((level > item.Key) && !getRewardList.Contains(item.Key))
+                // True when any fund level at or below the current level has not yet been claimed.
+                if ((level >= item.Key) && !getRewardList.Contains(item.Key))
                 {
                     return true;
                 }

@@ -157,7 +157,7 @@ namespace Dalrilin.Tests
         }
 
         [Fact]
-        public void FortuneWeightsMapToSlotsAndGrownFundOwesUnclaimedLevelsBelowTheCurrent()
+        public void FortuneWeightsMapToSlotsAndGrownFundOwesUnclaimedLevelsAtOrBelowTheCurrent()
         {
             var root = Config.Empty();
             root.activityFortune[3] = new ActivityFortune { weight1 = 11, weight2 = 12, weight3 = 13, weight4 = 14, weight5 = 15 };
@@ -174,6 +174,7 @@ namespace Dalrilin.Tests
             Assert.True(RootData.IsHasGrownFundReward(25, new List<int> { 10 }));
             Assert.False(RootData.IsHasGrownFundReward(25, new List<int> { 10, 20 }));
             Assert.True(RootData.IsHasGrownFundReward(15, null));
+            Assert.True(RootData.IsHasGrownFundReward(10, null));
         }
 
         [Fact]
