@@ -562,8 +562,8 @@ namespace dorraVan
         public int GetFragEquivaienceEquipId()
         {
             int eqipId = -1;
-            // With no cost entries costid stays 0, so an equipment row whose chipcostid is 0 will
-            // be matched.
+            // With no cost entries there is no cost to match, so -1 is returned.
+            if (cost_id_lis.Count == 0) { return eqipId; }
             int costid = 0;
 
             if (cost_id_lis.Count > 0)

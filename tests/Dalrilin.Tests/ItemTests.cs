@@ -19,6 +19,7 @@ namespace Dalrilin.Tests
             root.costs[97050] = new CostInfo { id = 97050, cost1id = 97001, cost1count = 3 };
             root.drops[97100] = new DropInfo { boxid = 97110, type = DropInfo.Type.Item, item_id = 97001 };
             root.drops[97101] = new DropInfo { boxid = 97110, type = DropInfo.Type.Money, item_id = 500 };
+            root.equipBasics[900] = new EquipBasic { id = 900 };
             Config.Load(root);
 
             var jewels = RootData.GetItemDataByType(ItemInfo.Type.Jewel);
@@ -30,6 +31,7 @@ namespace Dalrilin.Tests
             Assert.Equal(97002, jewel.id);
             Assert.Equal(97003, jewel.next_jewel_data.id);
             Assert.Contains(RootData.GetJewelInfoByLevel(6), j => j.id == 97003);
+            Assert.Equal(-1, RootData.GetItemData(97003).GetFragEquivaienceEquipId());
 
             var package = new Package();
             Assert.Equal(0, package.AddItem(97001, 2));
