@@ -510,9 +510,9 @@ namespace CalveZo
     {
       get
       {
-        // Cached on first access and not refreshed when monsterid changes, unlike monster_data
-        // below; a null lookup is retried on each access.
-        if (monster_ == null)
+        // Refetched whenever monsterid no longer matches the cached entry; a null lookup is
+        // retried on each access.
+        if (monster_ == null || monster_.id != _monsterid)
         {
           monster_ = dorraVan.RootData.GetMonster(_monsterid);
         }
@@ -540,8 +540,8 @@ namespace CalveZo
     {
       get
       {
-        // Recomputed when the level changes. This throws if monster_data is null.
-        if (current_skill_cost_ == null || current_skill_cost_.lev != _level)
+        // Recomputed when the level or monsterid changes. This throws if monster_data is null.
+        if (current_skill_cost_ == null || current_skill_cost_.lev != _level || current_skill_cost_.monster_id != _monsterid)
         {
           current_skill_cost_ = monster_data.GetMonsterSkillCost(_level);
         }

@@ -162,6 +162,23 @@ namespace Dalrilin.Tests
         }
 
         [Fact]
+        public void MonsterRowsFollowTheMonsterId()
+        {
+            var root = ProgressionConfig();
+            for (int i = 0; i < 2; i++)
+            {
+                root.monsters[7301 + i] = new Monster { id = 7301 + i };
+                root.monsterSkillCost[i] = new MonsterSkillCost { monster_id = 7301 + i, lev = 1 };
+            }
+            Config.Load(root);
+            var monster = new MonsterInfo { monsterid = 7301, level = 1 };
+            Assert.Equal(new[] { 7301, 7301 }, new[] { monster.monster.id, monster.current_skill_cost.monster_id });
+
+            monster.monsterid = 7302;
+            Assert.Equal(new[] { 7302, 7302 }, new[] { monster.monster.id, monster.current_skill_cost.monster_id });
+        }
+
+        [Fact]
         public void DevelopmentMergesPendingGrowthWithinTheLimitOfTheLevelBand()
         {
             var root = ProgressionConfig();
