@@ -72,6 +72,8 @@ namespace CalveZo
 			set
 			{
 				_nation = value;
+				data_ = null;
+				max_level_ = 0;
 			}
 		}
 		
@@ -1138,9 +1140,8 @@ namespace CalveZo
 			{
 				if (data_ == null)
 				{
-					// The data is fetched once and keyed by the nation at that moment. Setting
-					// nation later does not refresh it, and neither does a Read that carries a
-					// different nation, so data and the limits derived from it can stay stale.
+					// The data is fetched for the current nation; the nation setter, also used by
+					// Read, clears it and the cached max level.
 					data_ = RootData.GetArtifactData( (dorraVan.Nation)nation );
 				}
 				return data_;

@@ -241,6 +241,21 @@ namespace Dalrilin.Tests
         }
 
         [Fact]
+        public void ArtifactRowsFollowTheirNation()
+        {
+            var root = ProgressionConfig();
+            for (int level = 1; level <= 2; level++)
+                root.artifacts.Add(new Artifact { nation = Nation.BOSS, level = level });
+            root.artifacts.Add(new Artifact { nation = Nation.WEI, level = 1 });
+            Config.Load(root);
+            var artifact = new ArtifactInfo { nation = (int)Nation.BOSS };
+            Assert.Equal(2, artifact.max_level);
+
+            artifact.nation = (int)Nation.WEI;
+            Assert.Equal(1, artifact.max_level);
+        }
+
+        [Fact]
         public void ArenaArtifactBonusesCountTheArenaFormation()
         {
             var root = ProgressionConfig();
