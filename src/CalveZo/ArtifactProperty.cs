@@ -58,6 +58,7 @@ namespace CalveZo
       set
       {
         _param1 = value;
+        artifact_buff_ = null;
       }
     }
 
@@ -125,8 +126,7 @@ namespace CalveZo
 
 
 	/// <summary>
-	/// Buff looked up by param1 and cached on first read. The cached value is kept even if param1
-	/// is set again later.
+	/// Buff looked up by param1 and cached on first read. Setting param1 clears the cached value.
 	/// </summary>
 	private dorraVan.BuffInfo	artifact_buff_;
 	public dorraVan.BuffInfo	artifact_buff{

@@ -241,18 +241,23 @@ namespace Dalrilin.Tests
         }
 
         [Fact]
-        public void ArtifactRowsFollowTheirNation()
+        public void ArtifactRowsFollowTheNationAndTheBuffId()
         {
             var root = ProgressionConfig();
             for (int level = 1; level <= 2; level++)
                 root.artifacts.Add(new Artifact { nation = Nation.BOSS, level = level });
             root.artifacts.Add(new Artifact { nation = Nation.WEI, level = 1 });
+            root.artifact_buffs[7411] = new BuffInfo();
             Config.Load(root);
             var artifact = new ArtifactInfo { nation = (int)Nation.BOSS };
             Assert.Equal(2, artifact.max_level);
 
             artifact.nation = (int)Nation.WEI;
             Assert.Equal(1, artifact.max_level);
+            var property = new CalveZo.ArtifactProperty { param1 = 7411 };
+            Assert.NotNull(property.artifact_buff);
+            property.param1 = 7412;
+            Assert.Null(property.artifact_buff);
         }
 
         [Fact]
