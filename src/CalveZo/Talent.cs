@@ -141,8 +141,8 @@ namespace CalveZo {
     }
 
     /// <summary>
-    /// Field 2 merges into existing TalentInfo objects instead of replacing the map, so keys absent
-    /// from the message stay as they were and prop is not refreshed.
+    /// Field 2 keeps only the incoming talents, reading into the existing TalentInfo objects for
+    /// keys still present, and drops the cached prop so it is recomputed.
     /// </summary>
     public override void Read (TProtocol iprot)
     {
@@ -169,13 +169,16 @@ namespace CalveZo {
                 {
                   talent = new Dictionary<int, TalentInfo>();
                 }
+                Dictionary<int, TalentInfo> _oldTalent = new Dictionary<int, TalentInfo>(talent);
+                talent.Clear();
+                prop_ = null;
                 TMap _map0 = iprot.ReadMapBegin();
                 for( int _i1 = 0; _i1 < _map0.Count; ++_i1)
                 {
                   int _key2;
                   TalentInfo _val3;
                   _key2 = iprot.ReadI32();
-                  talent.TryGetValue(_key2, out _val3);
+                  _oldTalent.TryGetValue(_key2, out _val3);
                   if(_val3 == null)
                   {
                     _val3 = new TalentInfo();

@@ -301,6 +301,8 @@ namespace Dalrilin.Tests
             Assert.Equal(new[] { 25, 50, 0 }, new[] { talent.prop.hp, talent.prop.lifesteal, talent.prop.phyatk });
             Assert.Equal(6, talent.GetUserPointByFloor(7671));
             Assert.Equal(-1, talent.GetUserPointByFloor(7679));
+            talent.Read(Wire.Written(new Talent { talent = { [7601] = new TalentInfo { level = 1 } } }));
+            Assert.Equal(new[] { 10, 0 }, new[] { talent.prop.hp, talent.prop.lifesteal });
             talent.Reset();
             Assert.Equal(new[] { 0, 0, 0 }, new[] { talent.used_point, talent.talent.Count, talent.prop.hp });
         }
