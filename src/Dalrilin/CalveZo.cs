@@ -647,7 +647,7 @@ namespace Dalrilin {
       public int energy  { get; set; }
 
       /// <summary>
-      /// Zeroes the stats listed below. energy is not among them and keeps its value.
+      /// Zeroes every stat, energy included.
       /// </summary>
       public void Reset()
       {
@@ -664,6 +664,7 @@ namespace Dalrilin {
         lifesteal = 0;
         add_damage = 0;
         reduce_damage = 0;
+        energy = 0;
       }
       
       /// <summary>
@@ -693,12 +694,11 @@ namespace Dalrilin {
 
 
       /// <summary>
-      /// This checks the same thirteen stats that Reset clears. energy does not take part, so a
-      /// value with only energy set still counts as zero.
+      /// This checks the same fourteen stats that Reset clears, energy included.
       /// </summary>
       public bool isZero() {
         return hp == 0 && phyatk == 0 && phydef == 0 && magicatk == 0 && magicdef == 0 && criticalvalue == 0 && criticalres == 0
-          && speed == 0 && penetration == 0 && block == 0 && lifesteal == 0 && add_damage == 0 && reduce_damage == 0;
+          && speed == 0 && penetration == 0 && block == 0 && lifesteal == 0 && add_damage == 0 && reduce_damage == 0 && energy == 0;
       }
       /// <summary>
       /// Adds r stat by stat and clamps each sum at 0, so negative bonuses can lower a stat but

@@ -187,13 +187,14 @@ namespace Dalrilin.Tests
             Config.Load(root);
             var monster = new MonsterInfo();
             monster.develop = new PropValueSP { hp = 80, phyatk = -5, magicatk = 55, phydef = 75, magicdef = 10 };
-            monster.next_develop = new PropValueSP { hp = 30, phyatk = 20, magicatk = 10, criticalvalue = 100, criticalres = 5, lifesteal = 7 };
+            monster.next_develop = new PropValueSP { hp = 30, phyatk = 20, magicatk = 10, criticalvalue = 100, criticalres = 5, lifesteal = 7, energy = 4 };
 
             monster.SetDevelop(5);
 
             var d = monster.develop;
             Assert.Equal(new[] { 100, 20, 60, 70, 10, 90, 5, 7 }, new[] { d.hp, d.phyatk, d.magicatk, d.phydef, d.magicdef, d.criticalvalue, d.criticalres, d.lifesteal });
             Assert.True(monster.next_develop.isZero());
+            Assert.False(new PropValueSP { energy = 4 }.isZero());
             monster.passvie_develop.hp = 150;
             Assert.Equal(200, monster.GetLimitDevelop(15).hp);
             Assert.Equal(100, monster.develop.hp);
