@@ -477,8 +477,10 @@ namespace dorraVan
 		/// <returns></returns>
 		public static MonsterTalent GetMonsterTalent(int id)
 		{
-			// Throws KeyNotFoundException for an unknown id instead of returning null.
-			return root_info_.monsterTalent[id];
+			// Returns null for an unknown id.
+			MonsterTalent info;
+			root_info_.monsterTalent.TryGetValue(id, out info);
+			return info;
 		}
 
 		public static int SkillHash(SkillLevelCost.Type type, int level)

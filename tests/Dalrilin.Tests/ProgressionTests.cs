@@ -176,6 +176,7 @@ namespace Dalrilin.Tests
 
             monster.monsterid = 7302;
             Assert.Equal(new[] { 7302, 7302 }, new[] { monster.monster.id, monster.current_skill_cost.monster_id });
+            Assert.Null(RootData.GetMonsterTalent(7302));
         }
 
         [Fact]
