@@ -803,8 +803,8 @@ namespace CalveZo {
     {
       get
       {
-        // True only above the role's star_max.
-        return this.star > data.star_max;
+        // True at or above the role's star_max.
+        return this.star >= data.star_max;
       }
     }
     public string res
@@ -1058,9 +1058,9 @@ namespace CalveZo {
     {
       get
       {
-        // data is looked up once and then kept. It is not refreshed if card_id changes later.
+        // data is looked up again whenever card_id no longer matches the cached role.
         if (invalid) return null;
-        if (data_ == null)
+        if (data_ == null || data_.info.id != card_id)
           data_ = RootData.GetRoleData(card_id);
         return data_;
       }
@@ -1100,8 +1100,8 @@ namespace CalveZo {
       get
       {
         if (invalid) return null;
-        // The star row is reloaded whenever star changes.
-        if (star_extra_ == null || star != star_extra_.star)
+        // The star row is reloaded whenever star or card_id changes.
+        if (star_extra_ == null || star != star_extra_.star || card_id != star_extra_.id)
           star_extra_ = data.GetStar(star);
         return star_extra_;
       }

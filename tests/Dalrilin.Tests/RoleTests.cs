@@ -114,5 +114,17 @@ namespace Dalrilin.Tests
             Assert.Equal(97101, RootData.GetRoleData(7101).levelup_star_cost_id);
             Assert.Equal(0, RootData.GetCardIdFromFragment(97199));
         }
+
+        [Fact]
+        public void DollFollowsItsCardAndIsAtTopStarAtStarMax()
+        {
+            Config.Load(RoleConfig());
+            var doll = new DollInfo { card_id = 7101, star = 1 };
+            Assert.Equal(7501, doll.star_extra.starupcost);
+
+            doll.Read(Wire.Written(new DollInfo { card_id = 7102, star = 1 }));
+            Assert.Equal((7102, 7599), (doll.info.id, doll.star_extra.starupcost));
+            Assert.True(new DollInfo { card_id = 7101, star = 5 }.is_starmax);
+        }
     }
 }
