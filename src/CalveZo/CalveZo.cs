@@ -1113,7 +1113,7 @@ namespace CalveZo
         {
             info_ = skill;
             // -1 marks a skill created without a level; level returns it as is, and the damage
-            // getters pass it on unchanged.
+            // getters lift it to 1.
             level_ = -1;
         }
 
@@ -1298,9 +1298,9 @@ namespace CalveZo
         {
             get
             {
-                // Unlike PassiveSkillInfo, level_ is passed unclamped, so the one-argument
-                // constructor hands -1 to the growth function.
-                return info_.GetDamagePhyGrowByLevel(level_);
+                // As in PassiveSkillInfo, a level below 1 (such as the one-argument constructor's
+                // -1) is lifted to 1, here and in the two getters below.
+                return info_.GetDamagePhyGrowByLevel(System.Math.Max(level_, 1));
             }
         }
 
@@ -1308,7 +1308,7 @@ namespace CalveZo
         {
             get
             {
-                return info_.GetDamageMagicGrowByLevel(level_);
+                return info_.GetDamageMagicGrowByLevel(System.Math.Max(level_, 1));
             }
         }
 
@@ -1316,7 +1316,7 @@ namespace CalveZo
         {
             get
             {
-                return info_.GetBaseDamageGrowByLevel(level_);
+                return info_.GetBaseDamageGrowByLevel(System.Math.Max(level_, 1));
             }
         }
 

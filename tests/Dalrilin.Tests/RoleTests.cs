@@ -126,5 +126,12 @@ namespace Dalrilin.Tests
             Assert.Equal((7102, 7599), (doll.info.id, doll.star_extra.starupcost));
             Assert.True(new DollInfo { card_id = 7101, star = 5 }.is_starmax);
         }
+
+        [Fact]
+        public void SkillWithoutALevelDealsItsLevelOneDamage()
+        {
+            var skill = new CalveZo.SkillInfo(new SkillInfo { damagePhy = 600, damagePhyGrow = 50, damageMagic = 400, damageMagicGrow = 20, baseDamage = 100, baseDamageGrow = 10 });
+            Assert.Equal(new[] { 650, 420, 110 }, new[] { skill.damagePhy, skill.damageMagic, skill.baseDamage });
+        }
     }
 }
