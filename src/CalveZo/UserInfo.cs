@@ -567,10 +567,10 @@ namespace CalveZo
         }
         else
         {
-          // When the index exceeds the number of talents, it is reset to 0. Because the count is
-          // non-zero in this branch, the inner Add is not reached. The final lookup uses
+          // When the index reaches or exceeds the number of talents, it is reset to 0. Because the
+          // count is non-zero in this branch, the inner Add is not reached. The final lookup uses
           // _talent_idx as a dictionary key.
-          if (_talent_idx > _talents.Count)
+          if (_talent_idx >= _talents.Count)
           {
             _talent_idx = 0;
             if (_talents.Count == 0)
@@ -1681,8 +1681,8 @@ namespace CalveZo
 
     #region AddExperience
     /// <summary>
-    /// Adds experience and levels up as often as the pool allows. Each step subtracts the
-    /// requirement of the current level. Does nothing at or above DollInfo.LevelMax.
+    /// Adds experience and levels up as often as the pool allows, stopping at DollInfo.LevelMax.
+    /// Each step subtracts the requirement of the current level. Does nothing at or above it.
     /// </summary>
     public void AddExperience(int exp)
     {
@@ -1693,7 +1693,8 @@ namespace CalveZo
 
       this.experience += exp;
 
-      while (this.experience_info != null && this.experience >= this.experience_info.mainexp)
+      while (this.level < DollInfo.LevelMax &&
+        this.experience_info != null && this.experience >= this.experience_info.mainexp)
       {
         this.experience -= this.experience_info.mainexp;
         // Setting level refreshes the stamina cap. experience_info then reloads for the new level,
@@ -2173,9 +2174,9 @@ namespace CalveZo
 
     #region RefreshArenaBattleValue
     /// <summary>
-    /// Returns false without change when there is no arena form. Dolls come from the arena slots.
-    /// The tactical slots, the monster from the main form, and artifact_properties_ are shared with
-    /// the main calculation.
+    /// Returns false without change when there is no arena form. Dolls and the monster come from
+    /// the arena form, artifact bonuses from arena_artifact_properties_; the tactical slots are
+    /// shared with the main calculation.
     /// </summary>
     public bool RefreshArenaBattleValue()
     {
@@ -2198,9 +2199,9 @@ namespace CalveZo
         {
           var tac_slot = GetTacticalSlot(i);
           var relation = GetRoleRelations(doll.card_id);
-          MonsterInfo monster = GetFormMonsterInfo();
+          MonsterInfo monster = GetMonsterInfo(form.monster_id);
           new_bv += doll.GetBattleValue(level, tac_slot, relation, talent, monster, null,
-            teampassive, artifact_properties_, formChaseNum);
+            teampassive, arena_artifact_properties_, formChaseNum);
         }
       }
 

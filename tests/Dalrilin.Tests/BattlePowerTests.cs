@@ -75,6 +75,32 @@ namespace Dalrilin.Tests
         }
 
         [Fact]
+        public void ArenaBattleValueTakesTheArenaFormsMonsterAndArtifacts()
+        {
+            var root = Root();
+            root.roleDescs[101].nation = root.roleDescs[102].nation = Nation.WEI;
+            root.artifacts.Add(new Artifact { nation = Nation.WEI, level = 1, countreq = 2, attrtype = dorraVan.ArtifactProperty.Attribute.Health, param1 = 100 });
+            Config.Load(root);
+            var user = Player();
+            user.monsters[1] = new MonsterInfo { develop = new Dalrilin.Protocol.PropValueSP { hp = 1000 } };
+            user.form.monster_id = 1;
+            user.arena_info = new ArenaInfo { form = new FormInfo { slots = new List<int> { 102, 0, 0, 0, 0, 0 }, count = 6 } };
+            user.artifacts = new Dictionary<int, ArtifactInfo> { [1] = new ArtifactInfo { nation = (int)Nation.WEI, level = 1 } };
+
+            Assert.True(user.RefreshArenaBattleValue());
+            Assert.False(user.GenerateArenaBattleData().RefreshBattleValue());
+        }
+
+        [Fact]
+        public void TalentIndexAtTheTalentCountFallsBackToTheFirst()
+        {
+            var user = Player();
+            user.talents[0] = new Talent();
+            user.talent_idx = 1;
+            Assert.Same(user.talents[0], user.talent);
+        }
+
+        [Fact]
         public void FinalPropertyAppliesFlatSourcesThenPassivesThenPercentages()
         {
             Config.Load(Root());

@@ -74,6 +74,15 @@ namespace Dalrilin.Tests
             doll.level = 9;
             doll.AddExperience(5, 60);
             Assert.Equal(0, doll.exp);
+
+            var root = ProgressionConfig();
+            for (int level = DollInfo.LevelMax - 1; level <= DollInfo.LevelMax; level++)
+                root.experienceInfos[level] = new ExperienceInfo { lev = level, mainexp = 50 };
+            Config.Load(root);
+            var capped = Player();
+            capped.level = DollInfo.LevelMax - 1;
+            capped.AddExperience(100);
+            Assert.Equal(DollInfo.LevelMax, capped.level);
         }
 
         [Fact]
