@@ -234,11 +234,11 @@ namespace dorraVan
 			this.magicdef = (int)((float)grow.magicdef * (info.defMagic / 1000.0f));
 			this.criticalvalue = (int)((float)grow.criticalvalue * (info.critValue / 1000.0f));
 			this.criticalres = (int)((float)grow.criticalres * (info.critRes / 1000.0f));
-			// Speed and lifesteal are always zero here, whatever the relation holds.
-			this.speed = 0;
+			// Speed is per mille too; lifesteal is per 10000, as in the list overload.
+			this.speed = (int)((float)grow.speed * (info.speed / 1000.0f));
 			this.penetration = (int)((float)grow.penetration * (info.penetration / 1000.0f));
 			this.block = (int)((float)grow.block * (info.block / 1000.0f));
-			this.lifesteal = 0;
+			this.lifesteal = (int)((float)grow.lifesteal * (info.lifesteal / 10000.0f));
 
 			this.add_damage = 0;
 			this.reduce_damage = 0;

@@ -161,6 +161,9 @@ namespace Dalrilin.Tests
             Assert.Equal(new[] { 300, 7, 10, 0, 7, 8, 9, 2 }, new[] { scaled.hp, scaled.phyatk, scaled.magicdef, scaled.speed,
                 scaled.lifesteal, scaled.add_damage, scaled.reduce_damage, scaled.energy });
 
+            var related = new PropValue(grow, new RoleRelation { speed = 500, lifesteal = 5000 });
+            Assert.Equal(new[] { 20, 15 }, new[] { related.speed, related.lifesteal });
+
             var half = new PropValue { hp = 15, phyatk = -15 } * 0.5f;
             Assert.Equal(7, half.hp);
             Assert.Equal(-7, half.phyatk);
