@@ -891,6 +891,7 @@ namespace dorraVan
       }
       set {
         _enemy_info = value;
+        _enemy_property = null;
       }
     }
 
@@ -902,8 +903,7 @@ namespace dorraVan
 
     public BattlePropertySP enemy_porperty {
       get {
-        // Built once on first access from enemy_info; later changes to enemy_info do not refresh
-        // the cached property.
+        // Built on first access from enemy_info; the enemy_info setter clears it.
         if ( _enemy_property == null ) {
           _enemy_property = new BattlePropertySP();
           _enemy_property.Set( enemy_info );

@@ -119,6 +119,11 @@ namespace Dalrilin.Tests
             Assert.Equal((2, 2, 2000L), (info.floor, info.current_floor, info.enemy1_hp));
             info.UpFloor();
             Assert.Equal((2, 3), (info.floor, info.current_floor));
+
+            var enemy = new TowerEnemyData(new TowerMonster { hp = 100 });
+            Assert.Equal(100, enemy.enemy_porperty.hp);
+            enemy.enemy_info = new TowerMonster { hp = 500 };
+            Assert.Equal(500, enemy.enemy_porperty.hp);
         }
 
         [Fact]
