@@ -66,7 +66,7 @@ namespace CalveZo
 
     /// <summary>
     /// Total health cache: zero means "not yet computed". A formation whose slots sum to 0 HP is
-    /// recomputed on every call, and slots changed after the first call are not reflected.
+    /// recomputed on every call; SetProperty and Read reset it.
     /// </summary>
     private long total_hp_;
 
@@ -95,6 +95,7 @@ namespace CalveZo
     // 设置指定位置的阵法数据
     public void SetProperty(int index, BattlePropertySP prop) {
       // Indexes outside 0..5 are ignored without error. Passing null clears a slot.
+      total_hp_ = battlevalue_ = 0;
       switch (index) {
         case 0:
           _slot0 = prop;
@@ -119,8 +120,7 @@ namespace CalveZo
 
     // 获取总血量
     public long GetTotalHP() {
-      // Returns the cached sum once it is nonzero. SetProperty and Read never reset it, so the
-      // value stays as it was when first computed.
+      // Returns the cached sum once it is nonzero. SetProperty and Read reset it.
       if (total_hp_ != 0) {
         return total_hp_;
       }
@@ -135,8 +135,8 @@ namespace CalveZo
     }
 
     /// <summary>
-    /// Combat-power cache. It follows the same zero-means-unset rule as total_hp_ and is likewise
-    /// never reset.
+    /// Combat-power cache. It follows the same zero-means-unset rule as total_hp_ and is reset
+    /// with it.
     /// </summary>
     private int battlevalue_;
     public int GetBattleValue() {
@@ -163,6 +163,7 @@ namespace CalveZo
 
     public override void Read (TProtocol iprot)
     {
+      total_hp_ = battlevalue_ = 0;
       iprot.ReadStructBegin();
       while (true)
       {

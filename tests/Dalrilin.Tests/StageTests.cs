@@ -127,6 +127,17 @@ namespace Dalrilin.Tests
         }
 
         [Fact]
+        public void EnemyTotalsFollowTheSlotsSetOrRead()
+        {
+            var enemies = new BattleEnemyData { slot0 = new BattlePropertySP { hp = 100 } };
+            Assert.Equal((100L, 50), (enemies.GetTotalHP(), enemies.GetBattleValue()));
+            enemies.SetProperty(1, new BattlePropertySP { hp = 250 });
+            Assert.Equal((350L, 175), (enemies.GetTotalHP(), enemies.GetBattleValue()));
+            enemies.Read(Wire.Written(new BattleEnemyData { slot0 = new BattlePropertySP { hp = 50 } }));
+            Assert.Equal(300, enemies.GetTotalHP());
+        }
+
+        [Fact]
         public void AncientStageGathersItsRoutesTeamsRewardsAndShop()
         {
             var root = Config.Empty();
