@@ -83,7 +83,7 @@ namespace CalveZo {
     }
 
     /// <summary>
-    /// Slots whose monster lookup fails keep their previous value rather than being zeroed, and an
+    /// All six slots are zeroed before filling, so slots whose monster lookup fails read 0; an
     /// unknown floor changes nothing.
     /// </summary>
     protected void SetEnemiesHp()
@@ -93,6 +93,7 @@ namespace CalveZo {
         {
             return;
         }
+        enemy1_hp = enemy2_hp = enemy3_hp = enemy4_hp = enemy5_hp = enemy6_hp = 0;
         dorraVan.TowerMonster tm = dorraVan.RootData.GetEnemiesByFloor(tf.monster1, this.floor);
         if (tm != null)
         {

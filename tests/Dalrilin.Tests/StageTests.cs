@@ -117,6 +117,7 @@ namespace Dalrilin.Tests
             Assert.Equal(new long[] { 100, 0, 300 }, new[] { 1, 2, 3 }.Select(info.GetEnemyHPByIndex));
             info.UpFloor();
             Assert.Equal((2, 2, 2000L), (info.floor, info.current_floor, info.enemy1_hp));
+            Assert.Equal(RootData.GetTowerDataByFloor(2).GetMaxHP(), info.CurrentHP);
             info.UpFloor();
             Assert.Equal((2, 3), (info.floor, info.current_floor));
 
