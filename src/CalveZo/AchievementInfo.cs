@@ -49,6 +49,8 @@ namespace CalveZo
             set
             {
                 _type = value;
+                achievement_data_ = null;
+                current_index_ = next_index_ = -1;
             }
         }
 
@@ -168,7 +170,7 @@ namespace CalveZo
         {
             get
             {
-                // Looked up once per instance from _type.
+                // Looked up from _type; the type setter clears it.
                 if (achievement_data_ == null)
                     achievement_data_ = dorraVan.RootData.GetAchievementData(_type);
                 return achievement_data_;

@@ -215,6 +215,8 @@ namespace Dalrilin.Tests
             Assert.Null(info.next_achievement);
             info.finish = 0;
             Assert.Equal(1401, info.next_achievement.id);
+            info.type = Achievement.Type.Arena;
+            Assert.Equal(1412, info.next_achievement.id);
         }
 
         [Fact]
