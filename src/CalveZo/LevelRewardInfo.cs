@@ -88,8 +88,8 @@ namespace CalveZo
                     case 1:
                         if (field.Type == TType.List)
                         {
-                            // A received list replaces get_log entirely, unlike rewards, which is
-                            // merged into the existing map below.
+                            // A received list replaces get_log entirely; rewards below likewise
+                            // keeps only the incoming entries.
                             this.get_log = new List<int>();
                             TList _list0 = iprot.ReadListBegin();
                             for (int _i1 = 0; _i1 < _list0.Count; ++_i1)
@@ -108,19 +108,21 @@ namespace CalveZo
                     case 2:
                         if (field.Type == TType.Map)
                         {
-                            // Reward entries are merged into the current map, and existing
-                            // DropEntity objects are read into in place.
+                            // The current map is cleared so only the incoming entries remain;
+                            // existing DropEntity objects are read into in place.
                             if (this.rewards == null)
                             {
                                 this.rewards = new Dictionary<int, DropEntity>();
                             }
+                            Dictionary<int, DropEntity> _oldRewards = new Dictionary<int, DropEntity>(rewards);
+                            rewards.Clear();
                             TMap _map8 = iprot.ReadMapBegin();
                             for (int _i9 = 0; _i9 < _map8.Count; ++_i9)
                             {
                                 int _key10;
                                 DropEntity _val11;
                                 _key10 = iprot.ReadI32();
-                                rewards.TryGetValue(_key10, out _val11);
+                                _oldRewards.TryGetValue(_key10, out _val11);
                                 if (_val11 == null)
                                 {
                                     _val11 = new DropEntity();

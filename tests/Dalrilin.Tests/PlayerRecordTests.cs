@@ -71,6 +71,8 @@ namespace Dalrilin.Tests
             Assert.Null(levels.GetReward(10));
             Assert.Equal(new List<int> { 5, 10 }, levels.get_log);
             Assert.False(levels.HasReward(19));
+            levels.Read(Wire.Written(new LevelRewardInfo(new List<int>(), new Dictionary<int, DropEntity> { [20] = new DropEntity() })));
+            Assert.False(levels.HasReward(15));
 
             var login = new LoginInfo { logins = new List<bool> { true, true, false }, first_round = true };
             var read = new LoginAndReward();
