@@ -518,12 +518,11 @@ namespace CalveZo
     /// </summary>
     public static int HashDate(int day)
     {
-        // The year comes from the captured dateTime while the month is read again from
-        // CurrentDateTime; if the clock rolls over between the two reads they can disagree.
+        // The year and month both come from the captured dateTime, so they always agree.
         System.DateTime dateTime = dorraVan.RootData.CurrentDateTime;
         // Packs the date as yyyymmdd: year 2020, month 3 and day 7 give 20200307. day is not range
         // checked, so values over 99 carry into the month digits.
-        return dateTime.Year*10000 + dorraVan.RootData.CurrentDateTime.Month * 100 + day;
+        return dateTime.Year*10000 + dateTime.Month * 100 + day;
     }
 
     public SignIn GetLastSignIn()
