@@ -723,9 +723,8 @@ namespace Dalrilin {
       }
 
       /// <summary>
-      /// Sets only the stats tied to the given growth type and leaves all others alone. Phy writes
-      /// the same value to both phyatk and magicatk, and Magic changes nothing. A type with no case
-      /// is ignored.
+      /// Sets only the stat tied to the given growth type and leaves all others alone. Phy writes
+      /// phyatk and Magic writes magicatk. A type with no case is ignored.
       /// </summary>
       public void Set(dorraVan.MonsterDevelopRandom.Type type , int value) {
         switch(type) {
@@ -734,7 +733,6 @@ namespace Dalrilin {
           break;
         case dorraVan.MonsterDevelopRandom.Type.Phy:
           phyatk = value;
-          magicatk = value;
           break;
         case dorraVan.MonsterDevelopRandom.Type.PhyDef:
           phydef = value;
@@ -749,6 +747,7 @@ namespace Dalrilin {
           criticalres  = value;
           break;
         case dorraVan.MonsterDevelopRandom.Type.Magic:
+          magicatk = value;
           break;
         }
       }

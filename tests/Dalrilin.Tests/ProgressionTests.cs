@@ -205,6 +205,10 @@ namespace Dalrilin.Tests
             Assert.Equal(new[] { 100, 20, 60, 70, 10, 90, 5, 7 }, new[] { d.hp, d.phyatk, d.magicatk, d.phydef, d.magicdef, d.criticalvalue, d.criticalres, d.lifesteal });
             Assert.True(monster.next_develop.isZero());
             Assert.False(new PropValueSP { energy = 4 }.isZero());
+            var growth = new PropValueSP();
+            growth.Set(MonsterDevelopRandom.Type.Phy, 5);
+            growth.Set(MonsterDevelopRandom.Type.Magic, 7);
+            Assert.Equal((5, 7), (growth.phyatk, growth.magicatk));
             monster.passvie_develop.hp = 150;
             Assert.Equal(200, monster.GetLimitDevelop(15).hp);
             Assert.Equal(100, monster.develop.hp);
