@@ -73,7 +73,7 @@ namespace dorraVan
 		/// the Unix time in seconds.
 		/// </summary>
 		public static int CurrentSecond { get { return (int)((DateTime.Now - kTimeBase).TotalSeconds); } }
-		public static int CurrentMillisecond { get { return (int)((DateTime.Now - kTimeBase).Ticks / 10000); } }
+		public static long CurrentMillisecond { get { return (DateTime.Now - kTimeBase).Ticks / 10000; } }
 		public static long CurrentTicks { get { return ((DateTime.Now - kTimeBase).Ticks); } }
 		private static DateTime TodayDateTime_;
 		public static DateTime TodayDateTime

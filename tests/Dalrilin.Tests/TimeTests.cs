@@ -73,6 +73,7 @@ namespace Dalrilin.Tests
         {
             Assert.Equal(new DateTime(1970, 1, 1), RootData.TimeStampToDateTime(0).AddHours(-RootData.TimeZoneOffset));
             Assert.Equal(RootData.TimeZoneOffset, RootData.TimeZoneOffsetInServer);
+            Assert.InRange(RootData.CurrentMillisecond / 1000 - RootData.CurrentSecond, -1, 0);
 
             UserInfo.Server2ClientTime = 100;
             AssertServerSecondIsLocalPlus(100);
